@@ -1,0 +1,29 @@
+using System.ComponentModel;
+
+namespace FENLARIA.WMS7.DTO.Enum {
+    /// <summary>
+    /// 容器所在位置
+    /// </summary>
+    public enum ContainerLocation {
+        /// <summary>
+        /// 在库
+        /// </summary>
+        [Description("在库")]
+        Location = 10,
+        /// <summary>
+        /// 待下架
+        /// </summary>
+        [Description("待下架")]
+        WaitingCallOut = 20,
+        /// <summary>
+        /// 下架
+        /// </summary>
+        [Description("下架")]
+        CallOut = 30,
+        /// <summary>
+        /// 待回库
+        /// </summary>
+        [Description("待回库")]
+        WaitingReturnLoc = 40,
+    }
+}

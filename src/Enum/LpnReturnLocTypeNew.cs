@@ -1,0 +1,30 @@
+using System.ComponentModel;
+
+namespace FENLARIA.WMS7.DTO.Enum {
+    /// <summary>
+    /// lpn回库类型
+    /// </summary>
+    public enum LpnReturnLocTypeNew {
+        /// <summary>
+        /// 收货上架
+        /// </summary>
+        [Description("收货上架")]
+        Putaway = 0,
+        /// <summary>
+        /// 拣货回库
+        /// </summary>
+        [Description("拣货回库")]
+        Pick = 1,
+        /// <summary>
+        /// 盘点回库
+        /// </summary>
+        [Description("盘点回库")]
+        Count = 2,
+
+        /// <summary>
+        /// 移动回库
+        /// </summary>
+        [Description("移动回库")]
+        Move = 3,
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace FENLARIA.WMS7.DTO.Parameters.DataInsulate
+{
+    /// <summary>
+    /// 删除数据隔离规则角色明细
+    /// </summary>
+    public class DeleteDataInsulateRoleParameters
+    {
+        /// <summary>
+        /// 数据隔离ID
+        /// </summary>
+        public string DataInsulateId { get; set; }
+
+        /// <summary>
+        /// 数据隔离角色明细行ID集合
+        /// </summary>
+        public List<decimal> LineIds { get; set; }
+    }
+}
