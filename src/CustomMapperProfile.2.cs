@@ -16,7 +16,7 @@ namespace FENLARIA.WMS7.DTO
     /// Each ReverseMap registers the opposite direction too, so a later CreateMap for that
     /// direction replaces it.
     /// </summary>
-    public class CustomMapperProfile : Profile
+    public partial class CustomMapperProfile : Profile
     {
         /// <summary>
         /// Map order matters for ForAllMaps. It is placed here, so it applies to every map the
@@ -252,6 +252,12 @@ namespace FENLARIA.WMS7.DTO
             // vinv_lot_loc_lpn_caseDTO
             CreateMap<vinv_lot_loc_lpn_case, VInvLotLocLpnCaseQueryDTO>()
                .ForMember(dest => dest.ROW_UNIQUE_ID, opt => opt.MapFrom(src => System.String.Format("{0}_{1}_{2}_{3}", src.LOT, src.LOC, src.LPN_ID.Replace("N/A", "NA"), src.CASE_ID.Replace("N/A", "NA"))));
+
+            CreateModuleMaps();
+            CreateWarehouseDtoMaps();
+            CreateStatusCodeMaps();
+            CreateOrderModuleMaps();
+            CreateRecordMaps();
         }
     }
 }

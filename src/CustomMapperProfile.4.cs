@@ -13,9 +13,9 @@ namespace FENLARIA.WMS7.DTO
     /// status members read from the entity's _SC column of the same stem, and members not listed in
     /// a map follow AutoMapper's same-name convention.
     /// </summary>
-    public class CustomMapperProfile : Profile
+    public partial class CustomMapperProfile : Profile
     {
-        public CustomMapperProfile()
+        private void CreateWarehouseDtoMaps()
         {
             #region QueryDTO
             #region Vas

@@ -1,15 +1,7 @@
 using AutoMapper;
 using FENLARIA.WMS7.Model.Models;
-using Quantum.Framework.Infrastructure;
-using Quantum.Framework.Infrastructure.Operation;
-using FENLARIA.Contract.Common;
-using FENLARIA.Contract.Configration.Common;
 using FENLARIA.Contract.ConvertValue;
-using FENLARIA.Contract.Message;
-using FENLARIA.WMS7.DTO.Command;
 using FENLARIA.WMS7.DTO.Query;
-using FENLARIA.WMS7.DTO.Uintls;
-using FENLARIA.Contract.WMS7.Common;
 
 namespace FENLARIA.WMS7.DTO
 {
@@ -20,7 +12,7 @@ namespace FENLARIA.WMS7.DTO
         /// same-name MapFrom behaves like the naming convention. It is still listed so the status
         /// and code fields stay mapped if the convention or either type changes.
         /// </summary>
-        public CustomMapperProfile()
+        private void CreateStatusCodeMaps()
         {
             #region FENLARIA.WMS7.Model.Models.inv_otransfer=>FENLARIA.WMS7.DTO.Query.InvOtransferQueryDTO
             // Outbound transfer records expose their status code to queries through

@@ -10,9 +10,9 @@ namespace FENLARIA.WMS7.DTO
     /// Registers every entity and DTO pairing for this module. AutoMapper reads this profile when
     /// the configuration is built, so a change here affects every caller that maps these types.
     /// </summary>
-    public class CustomMapperProfile : Profile
+    public partial class CustomMapperProfile : Profile
     {
-        public CustomMapperProfile()
+        private void CreateOrderModuleMaps()
         {
             #region 计费
             CreateMap<CostInfoQueryDTO, billing_receivable_detail>()

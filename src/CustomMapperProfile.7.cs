@@ -12,13 +12,13 @@ namespace FENLARIA.WMS7.DTO
     /// AutoMapper profile holding every warehouse record-to-DTO map. Each CreateMap names only the
     /// members whose names or values differ; all other members are matched by name.
     /// </summary>
-    public class CustomMapperProfile : Profile
+    public partial class CustomMapperProfile : Profile
     {
         /// <summary>
         /// All maps are registered here once, when the profile is loaded. A row-id expression such
         /// as Guid.NewGuid() therefore runs again for every object mapped, not just once.
         /// </summary>
-        public CustomMapperProfile()
+        private void CreateRecordMaps()
         {
             // maintenance recommend
             CreateMap<vinventory_std, MaintenanceOrderInvDataDTO> ()

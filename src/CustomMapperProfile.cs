@@ -1,13 +1,9 @@
 using AutoMapper;
 using FENLARIA.Contract.WMS7.MessageDTO;
-using FENLARIA.WMS7.DTO.ABC.Query;
 using FENLARIA.WMS7.DTO.Api;
 using FENLARIA.WMS7.DTO.CustomsDeclaration.DALVAVEX;
-using FENLARIA.WMS7.DTO.CustomsDeclaration.SELRILIA.Query;
 using FENLARIA.WMS7.DTO.Edit;
 using FENLARIA.WMS7.DTO.Query;
-using FENLARIA.WMS7.DTO.Sync;
-using FENLARIA.WMS7.DTO.OBRAFEN.Query;
 using FENLARIA.WMS7.Model.Models;
 using System.Linq;
 
@@ -17,12 +13,12 @@ namespace FENLARIA.WMS7.DTO
     /// 自定义AutoMapper配置类，基于此类配置全局AutoMapper，配置不同类之间的自动转换规则
     /// 按模块进行分类
     /// </summary>
-    public class CustomMapperProfile : Profile
+    public partial class CustomMapperProfile : Profile
     {
         /// <summary>
         /// 用于设置基础信息模块的实体类及相关DTOAutoMapper转换规则
         /// </summary>
-        public CustomMapperProfile()
+        private void CreateModuleMaps()
         {
             #region 基础信息模块
 

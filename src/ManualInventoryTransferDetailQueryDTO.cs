@@ -280,5 +280,17 @@ namespace FENLARIA.WMS7.DTO
         [DataMember]
         public string SKU_OWNER_ID { get; set; }
         #endregion
+
+        public string warehouse { get; set; }
+
+        public DateTime? expirationdate { get; set; }
+
+        public DateTime? manufacturedate { get; set; }
+
+        public string user_key3 { get; set; }
+
+        public string user_define04 { get; set; }
+
+        public string INV_TEMP_ID { get; set; }
     }
 }

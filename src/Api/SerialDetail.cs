@@ -85,5 +85,11 @@ namespace FENLARIA.WMS7.DTO.Api
 		/// Source of the serial number record.
 		/// </summary>
 		public string SERIAL_FROM { set; get; }
+
+		public LotAttributeDTO LotAttribute { get; set; }
+
+		public string SN { get; set; }
+
+		public string LOT_ATTRIBUTE { get; set; }
     }
 }

@@ -3,11 +3,7 @@ using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.ConvertValue.RoleManage;
-using FENLARIA.Contract.Message;
 using System.ComponentModel.DataAnnotations;
-using FENLARIA.Contract.Message.Configuration;
-using FENLARIA.Contract.Configration;
 namespace FENLARIA.WMS7.DTO.Configuration
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using FENLARIA.Contract.Common.Enum;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System.ComponentModel.DataAnnotations;

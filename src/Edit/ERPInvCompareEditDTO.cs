@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Contract.Common.Enum;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using FENLARIA.WMS7.DTO.Query;
 using FENLARIA.WMS7.Model;

@@ -1,4 +1,3 @@
-using FENLARIA.Contract.Message.WMS7;
 using FENLARIA.WMS7.DTO.Query;
 using System.Collections.Generic;
 

@@ -1,6 +1,7 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using FENLARIA.WMS7.DTO.Query;
+using FENLARIA.WMS7.DTO.Enum;
 using System.Runtime.Serialization;
 
 namespace FENLARIA.WMS7.DTO.Edit

@@ -3,9 +3,7 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.WMS7.DTO;
-using FENLARIA.WMS7.Model.Basic;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.Contract.ConvertValue.Basic;
 using System.ComponentModel.DataAnnotations;
 
 namespace FENLARIA.WMS7.DTO.Edit

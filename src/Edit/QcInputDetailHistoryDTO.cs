@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.WMS7.DTO;
-using FENLARIA.WMS7.Model.Inventory;
 
 namespace FENLARIA.WMS7.DTO.Edit
 {

@@ -2,11 +2,9 @@ using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.WMS7.Model.Basic;
 using FENLARIA.WMS7.DTO;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System.ComponentModel.DataAnnotations;
-using FENLARIA.WMS7.DTO.Edit.Json;
 
 namespace FENLARIA.WMS7.DTO.Edit
 {

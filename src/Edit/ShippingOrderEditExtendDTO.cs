@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using Quantum.FrameWorkCore.Infrastructure.JsonConvert;
-using Quantum.FrameWorkCore.Infrastructure.NullableKit;
 using FENLARIA.WMS7.Model;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

@@ -1,10 +1,6 @@
 using AutoMapper;
-using FENLARIA.WMS7.DTO.ConsumableCost.Enum;
 using FENLARIA.WMS7.DTO.Edit;
-using FENLARIA.WMS7.DTO.EnumValue;
-using FENLARIA.WMS7.DTO.Shipping.Outbound.ShippingOrderDetail;
 using FENLARIA.WMS7.Model.Models;
-using FENLARIA.WMS7.Model.Views;
 using System;
 using System.Collections.Generic;
 

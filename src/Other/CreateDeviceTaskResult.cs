@@ -1,5 +1,3 @@
-using FENLARIA.WMS7.DTO.Device.Pick;
-using FENLARIA.WMS7.DTO.Shipping.Outbound.ShippingOrder;
 using FENLARIA.WMS7.Model.Models;
 
 namespace FENLARIA.WMS7.DTO.Other

@@ -1,4 +1,3 @@
-using FENLARIA.WMS7.DTO.Device.Pick;
 
 namespace FENLARIA.WMS7.DTO.Other
 {

@@ -2,7 +2,6 @@ using AutoMapper;
 using FENLARIA.WMS7.DTO.Edit;
 using FENLARIA.WMS7.DTO.Query;
 using FENLARIA.WMS7.Model.Models;
-using FENLARIA.WMS7.Model.Views;
 using System.Runtime.Serialization;
 
 namespace FENLARIA.WMS7.DTO.Other

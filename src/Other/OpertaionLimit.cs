@@ -1,11 +1,8 @@
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch.Model;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.WMS7.DTO.Condition;
-using FENLARIA.WMS7.DTO.Condition.Common.CommonCondition;
 using FENLARIA.WMS7.DTO.Enum;
 using FENLARIA.WMS7.DTO.Model;
-using FENLARIA.WMS7.DTO.Output;
 using FENLARIA.WMS7.Model.Models;
 using System.Collections.Generic;
 

@@ -1,5 +1,3 @@
-using FENLARIA.Contract.FenlariaCommon.Common.Data;
-using FENLARIA.Contract.FenlariaCommon.Enum;
 
 namespace FENLARIA.WMS7.DTO.Other
 {

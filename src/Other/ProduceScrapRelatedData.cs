@@ -1,15 +1,8 @@
-using Quantum.FrameWorkCore.EF;
-using FENLARIA.Contract.Condition.Common.CommonCondition;
-using FENLARIA.WMS7.DTO.Output;
 using FENLARIA.WMS7.Model.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Quantum.FrameWorkCore.EF.DbContextPool;
-using Quantum.FrameWorkCore.EFEx.SearcherCondition.Condition;
 using FENLARIA.WMS7.DTO.Enum;
-using Quantum.FrameWorkCore.EF.Entity.Internal;
-using Quantum.FrameWorkCore.EF.EntityFrameworkCore;
 using Quantum.FrameWorkCore.EFEx;
 
 namespace FENLARIA.WMS7.DTO.Other

@@ -1,4 +1,3 @@
-using FENLARIA.WMS7.DTO.ShippingLoadNumbers.Req;
 
 namespace FENLARIA.WMS7.DTO.Parameters
 {

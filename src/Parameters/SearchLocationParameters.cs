@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using FENLARIA.WMS7.Model.Views;
 
 namespace FENLARIA.WMS7.DTO.Parameters
 {

@@ -307,5 +307,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// </summary>
         [DataMember]
         public string AREA_ID { get; set; }
+
+        public decimal? qty_resforloc { get; set; }
     }
 }

@@ -1,7 +1,6 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.WMS7.Model.TableModel;
 using System;
 using System.Runtime.Serialization;
 

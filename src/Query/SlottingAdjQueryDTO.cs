@@ -160,5 +160,9 @@ namespace FENLARIA.WMS7.DTO.Query
         /// </summary>
         [DataMember]
         public DateTime? UPDATED_DATE { get; set; }
+
+        public string loc { get; set; }
+
+        public string newloc { get; set; }
     }
 }

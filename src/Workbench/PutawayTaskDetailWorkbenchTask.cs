@@ -1,6 +1,4 @@
-using FENLARIA.WMS7.DTO.EnumValue;
 using FENLARIA.WMS7.DTO.Query;
-using FENLARIA.WMS7.DTO.WorkbenchTask;
 using FENLARIA.WMS7.Model.Models;
 using FENLARIA.WMS7.Model.WorkbenchTaskData;
 using System;

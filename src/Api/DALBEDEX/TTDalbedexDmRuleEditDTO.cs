@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.UDF.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

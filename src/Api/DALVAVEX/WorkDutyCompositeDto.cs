@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using FENLARIA.WMS7.DTO.Query;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.UDF.Enums;
 using System.ComponentModel.DataAnnotations;
 
 namespace FENLARIA.WMS7.DTO.Api.DALVAVEX

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.AttributeTool.COM;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System;
 using System.ComponentModel.DataAnnotations;

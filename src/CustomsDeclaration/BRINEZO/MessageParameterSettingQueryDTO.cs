@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.Extensions.Web.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.WMS7;

@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.Extensions.Web.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.WMS7.DTO.Api;
 using System.ComponentModel.DataAnnotations;

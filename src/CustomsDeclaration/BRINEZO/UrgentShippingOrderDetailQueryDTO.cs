@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Quantum.FrameWorkCore.Extensions.Web.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.WMS7.DTO.Query;
 

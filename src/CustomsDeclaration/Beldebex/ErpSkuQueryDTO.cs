@@ -2,7 +2,6 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.Beldebex
 {
     using global::System;
     using Quantum.FrameWorkCore.WebUI.AttributeTool;
-    using Quantum.FrameWorkCore.Extensions.Web.AttributeTool;
     using FENLARIA.WMS7.DTO;
     using System.Runtime.Serialization;
     /// <summary>

@@ -3,7 +3,6 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.Beldebex
     using global::System;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
-    using Quantum.FrameWorkCore.Extensions.Web.AttributeTool;
     using Quantum.FrameWorkCore.WebUI.AttributeTool;
     using FENLARIA.WMS7.DTO;
     using FENLARIA.WMS7.DTO.Edit;

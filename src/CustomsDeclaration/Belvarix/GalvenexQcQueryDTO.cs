@@ -1,4 +1,3 @@
-using FENLARIA.Contract.Common.TransferExpression;
 using System;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.WMS7;

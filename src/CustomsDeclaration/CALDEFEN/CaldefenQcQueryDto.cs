@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.Extensions.Web.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System.ComponentModel.DataAnnotations;

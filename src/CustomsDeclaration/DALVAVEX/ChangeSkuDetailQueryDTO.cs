@@ -60,5 +60,15 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.DALVAVEX
         /// </summary>
         [DataMember]
         public decimal PACK_QTY { get; set; }
+
+        public string customskuname { get; set; }
+
+        public string customskucode { get; set; }
+
+        public string customskuspec { get; set; }
+
+        public string customskutype { get; set; }
+
+        public string buss_type { get; set; }
     }
 }

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.Entiy.Common;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System;
 using System.ComponentModel.DataAnnotations;
@@ -23,7 +22,7 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.DALVAVEX
         /// </summary>
         [Required]
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.AutoComplate,
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.AutoComplate,
             AutoComplateIsMatch = true,
             AutoComplateSourceUrl = "GetOwnerModeList",
             AutoComplateIsAdvancedSearch = true,
@@ -35,7 +34,7 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.DALVAVEX
         /// = false offers no blank entry, so a value is always chosen in the form.
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue(typeof(IConvertSysCode), "TransferType")]
         public string TRANSFER_TYPE_SC { get; set; }
         /// <summary>
@@ -43,7 +42,7 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.DALVAVEX
         /// overwrites it.
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Hiddlen)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
         public string TR_UDF1 { get; set; } = "是";
     }
 
@@ -58,7 +57,7 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.DALVAVEX
         /// </summary>
         [Required]
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.AutoComplate,
+        [DTOEdit(CType = DTOEditAttribute.ControlType.AutoComplate,
             AutoComplateIsMatch = true,
             AutoComplateSourceUrl = "GetROSKUList",
             AutoComplateIsAdvancedSearch = true,
@@ -198,13 +197,13 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.DALVAVEX
     public class DalvavexLpnPrintEditDTO
     {
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Hiddlen)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
         public string RECEIPT_ID { get; set; }
         /// <summary>
         /// Holds a code from the "LpnType" list. The form labels it 托盘类型.
         /// </summary>
         [DataMember]
-        [DTOEdit("托盘号打印",CType =DTOEdit.ControlType.DropDownList,Alias ="托盘类型")]
+        [DTOEdit("托盘号打印",CType =DTOEditAttribute.ControlType.DropDownList,Alias ="托盘类型")]
         [ConvertValue(typeof(IConvertSysCode), "LpnType")]
         public string LPN_TYPE { get; set; }
         /// <summary>

@@ -1,10 +1,7 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Configration.DTO.Query;
-using FENLARIA.Contract.Message;
-using FENLARIA.Mobile.DTO.Query;
 using FENLARIA.WMS7.DTO.Edit;
 using FENLARIA.WMS7.DTO.Query;
-using FENLARIA.WMS7.DTO.Query.Report;
 using System.Runtime.Serialization;
 
 namespace FENLARIA.WMS7.DTO.CustomsDeclaration.GALRIVEX

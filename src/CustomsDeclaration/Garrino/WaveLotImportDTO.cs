@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Contract.Common.Configration;
 using System.ComponentModel.DataAnnotations;
 
 namespace FENLARIA.WMS7.DTO.CustomsDeclaration.Garrino

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FENLARIA.WMS7.DTO.Query;
-using FENLARIA.WMS7.DTO.Response;
 using FENLARIA.WMS7.Model;
 
 namespace FENLARIA.WMS7.DTO.CustomsDeclaration.Ixnorex

@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.Message.Infrastructure;
 using System.Runtime.Serialization;
 
 namespace FENLARIA.WMS7.DTO.CustomsDeclaration.Mitano

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.Extensions.Web.AttributeTool;
 using FENLARIA.WMS7.DTO.Query;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

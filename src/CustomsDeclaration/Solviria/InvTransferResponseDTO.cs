@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.WMS7.DTO.Query;
-using FENLARIA.WMS7.Model.DTO;
 using System.Runtime.Serialization;
 
 namespace FENLARIA.WMS7.DTO.CustomsDeclaration.Solviria

@@ -4,7 +4,6 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.Solviria
     using System.ComponentModel.DataAnnotations;
     using FENLARIA.WMS7.DTO;
     using Quantum.FrameWorkCore.WebUI.AttributeTool;
-    using Quantum.FrameWorkCore.Extensions.Web.AttributeTool;
     using FENLARIA.WMS7.DTO.Query;
 
 

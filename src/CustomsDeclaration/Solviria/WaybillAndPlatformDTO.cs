@@ -5,7 +5,6 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.Solviria
     using System.Runtime.Serialization;
     using FENLARIA.WMS7.DTO;
     using Quantum.FrameWorkCore.WebUI.AttributeTool;
-    using Quantum.FrameWorkCore.Extensions.Web.AttributeTool;
 
     /// <summary>
     /// 请说明类的用途

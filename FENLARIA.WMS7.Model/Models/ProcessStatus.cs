@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public enum ProcessStatus
+    {
+        Complete
+    }
+}

@@ -1,0 +1,9 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class billing_payable
+    {
+        public int STATUS { get; set; }
+        public string BILLING_BUSINESS_TYPE_SC { get; set; }
+        public string INVOICE_TYPE { get; set; }
+    }
+}

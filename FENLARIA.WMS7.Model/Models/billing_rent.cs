@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class billing_rent
+    {
+        public int STATUS { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class data_default_rule_detail
+    {
+        public string DATA_DEFAULT_RULE_ID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class disassembly_putaway_detail
+    {
+        public string PT_STATUS_SC { get; set; }
+    }
+}

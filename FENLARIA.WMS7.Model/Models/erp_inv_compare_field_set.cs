@@ -1,0 +1,6 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class erp_inv_compare_field_set
+    {
+    }
+}

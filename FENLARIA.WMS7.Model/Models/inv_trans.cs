@@ -1,0 +1,13 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class inv_trans
+    {
+        public decimal? qty_trans { get; set; }
+        public string TO_LOT { get; set; }
+        public string TO_LOC { get; set; }
+        public string TO_LPN_ID { get; set; }
+        public string TO_CASE_ID { get; set; }
+        public string TO_KEY_LOT { get; set; }
+        public decimal? TRANS_QTY { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class location_pick_route
+    {
+        public string PICK_ROUTE_ID { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class location_pick_route_authorization
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class preallocate_rule_detail
+    {
+        public string IS_ACTIVE { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class receipt_pallets_detail
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class relay_selection_rule_detail
+    {
+    }
+}

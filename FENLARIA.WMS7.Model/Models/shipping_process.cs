@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class shipping_process
+    {
+        public string ORDER_ID { get; set; }
+    }
+}

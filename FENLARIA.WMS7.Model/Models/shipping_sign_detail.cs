@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class shipping_sign_detail
+    {
+        public string SHIPPING_ORDER_ID { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class tt_mivirio_labor_data_statistics
+    {
+    }
+}

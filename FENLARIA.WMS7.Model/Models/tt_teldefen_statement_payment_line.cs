@@ -1,0 +1,6 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class tt_teldefen_statement_payment_line
+    {
+    }
+}

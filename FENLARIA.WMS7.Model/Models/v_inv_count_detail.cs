@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class v_inv_count_detail
+    {
+        public string INVCOUNT_STATUS_SC { get; set; }
+    }
+}

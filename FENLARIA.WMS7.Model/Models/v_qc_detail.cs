@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class v_qc_detail
+    {
+        public string QC_STATUS_SC { get; set; }
+    }
+}

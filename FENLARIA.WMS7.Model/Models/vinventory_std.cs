@@ -1,0 +1,8 @@
+namespace FENLARIA.WMS7.Model.Models
+{
+    public class vinventory_std
+    {
+        public string id { get; set; }
+        public decimal AVAILABLE_QTY { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace FENLARIA.WMS7.Model.WorkbenchTaskData
+{
+    public interface IWorkbenchTaskData
+    {
+    }
+}

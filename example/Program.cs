@@ -1,0 +1,9 @@
+namespace FENLARIA.WMS7.DTO.Example
+{
+    public static class Program
+    {
+        public static void Main()
+        {
+        }
+    }
+}

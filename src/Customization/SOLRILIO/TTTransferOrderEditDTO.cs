@@ -1,0 +1,6 @@
+namespace FENLARIA.WMS7.DTO.Customization.SOLRILIO
+{
+    public class TTTransferOrderEditDTO
+    {
+    }
+}

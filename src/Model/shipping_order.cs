@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.DTO.Model
+{
+    public class shipping_order
+    {
+        public string SHIPPING_ORDER_ID { get; set; }
+    }
+}

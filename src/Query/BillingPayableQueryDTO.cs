@@ -1,0 +1,10 @@
+namespace FENLARIA.WMS7.DTO.Query
+{
+    public class BillingPayableQueryDTO
+    {
+        public string withtax_flag_caption { get; set; }
+        public int STATUS { get; set; }
+        public string BILLING_BUSINESS_TYPE { get; set; }
+        public string INVOICE_TYPE { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace FENLARIA.WMS7.DTO.Query
+{
+    public class BillingRecStatementQueryDTO
+    {
+        public string rec_type_name { get; set; }
+        public string amount_actual { get; set; }
+        public string AmountAdjust { get; set; }
+        public string is_audit_text { get; set; }
+        public string STATEMENT_STATUS_CODE { get; set; }
+        public string STATEMENT_STATUS { get; set; }
+    }
+}

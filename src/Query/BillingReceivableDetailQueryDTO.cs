@@ -1,0 +1,13 @@
+namespace FENLARIA.WMS7.DTO.Query
+{
+    public class BillingReceivableDetailQueryDTO
+    {
+        public string service_type_caption { get; set; }
+        public string temperature_type_caption { get; set; }
+        public string factor_caption { get; set; }
+        public string BILLING_FIELD { get; set; }
+        public string BILLING_LEVEL_FILED { get; set; }
+        public string IS_SYS { get; set; }
+        public string BILLING_CONSTRAINT_FIELD { get; set; }
+    }
+}

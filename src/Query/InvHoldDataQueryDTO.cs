@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.DTO.Query
+{
+    public class InvHoldDataQueryDTO
+    {
+        public string id { get; set; }
+    }
+}

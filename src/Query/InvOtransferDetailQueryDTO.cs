@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.DTO.Query
+{
+    public class InvOtransferDetailQueryDTO
+    {
+        public string OTRANSFER_STATUS { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.DTO.Query
+{
+    public class PutawayDetailQueryDTO
+    {
+        public string FROM_GUID { get; set; }
+    }
+}

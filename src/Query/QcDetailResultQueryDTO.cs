@@ -1,0 +1,8 @@
+namespace FENLARIA.WMS7.DTO.Query
+{
+    public class QcDetailResultQueryDTO
+    {
+        public string cuser { get; set; }
+        public string project_info { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.DTO.Query
+{
+    public class ShippingOrderWithShippedDetailQueryDTO
+    {
+        public string PAYMENT_TERM { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace FENLARIA.WMS7.DTO.Query
+{
+    public class ShippingPickDetailWithLotQueryDTO
+    {
+        public string do_pick_fresh { get; set; }
+        public string gift { get; set; }
+        public string fresh_flag { get; set; }
+        public string ORDER_STATUS_SC { get; set; }
+        public string PRINT_STATUS { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace FENLARIA.WMS7.DTO.Query
+{
+    public class VInvLotLocLpnCaseQueryDTO
+    {
+        public string ROW_UNIQUE_ID { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace FENLARIA.WMS7.DTO.Query
+{
+    public class VReceiptEquipmentListQueryDTO
+    {
+        public decimal? qty { get; set; }
+        public decimal? qty_received { get; set; }
+        public string approach_station_caption { get; set; }
+        public string unloading_welfare_flag_caption { get; set; }
+        public string delivery_mode_caption { get; set; }
+        public string vehicle_load_caption { get; set; }
+        public string lpn_reprint_caption { get; set; }
+        public string receipt_reprint_caption { get; set; }
+        public string equipment_status_caption { get; set; }
+        public string sign_status_caption { get; set; }
+        public string EQIPMENT_STATUS { get; set; }
+    }
+}

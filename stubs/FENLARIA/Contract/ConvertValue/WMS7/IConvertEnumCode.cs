@@ -1,0 +1,7 @@
+// Stand-in for FENLARIA.Contract.ConvertValue.WMS7.IConvertEnumCode of the FENLARIA libraries outside WMS7 (outside code that can't be had): only the members that src/ uses.
+namespace FENLARIA.Contract.ConvertValue.WMS7
+{
+    public interface IConvertEnumCode
+    {
+    }
+}

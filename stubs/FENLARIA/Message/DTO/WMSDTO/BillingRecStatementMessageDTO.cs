@@ -1,0 +1,7 @@
+// Stand-in for FENLARIA.Message.DTO.WMSDTO.BillingRecStatementMessageDTO of the FENLARIA libraries outside WMS7 (outside code that can't be had): only the members that src/ uses.
+namespace FENLARIA.Message.DTO.WMSDTO
+{
+    public class BillingRecStatementMessageDTO
+    {
+    }
+}
