@@ -101,9 +101,9 @@ namespace FENLARIA.WMS7.DTO.Other
                         {
                             try
                             {
-                                // ChangeType throws for a null value going to a non-nullable
-                                // number and for a Nullable target type, so such pairs fail here.
-                                toProp.SetValue(dest, Convert.ChangeType(tempValue, toProp.PropertyType));
+                                // ChangeType throws for a null value going to a number, so such
+                                // pairs fail here; a Nullable target takes its underlying type.
+                                toProp.SetValue(dest, Convert.ChangeType(tempValue, Nullable.GetUnderlyingType(toProp.PropertyType) ?? toProp.PropertyType));
                             }
 
                             catch (Exception error)

@@ -25,7 +25,7 @@ namespace FENLARIA.WMS7.DTO.Api.Request
         /// <summary>
         /// sku信息
         /// </summary>
-        public Query.SkuQueryDTO1 Sku { get; set; }
+        public Query.SkuQueryDTO Sku { get; set; }
 
         /// <summary>
         /// sku扩展属性

@@ -9,7 +9,7 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.LORROVEX
     /// SKU query extended with descriptions for SKU groups 4 and 5, shown as type and size.
     /// </summary>
     [DataContract]
-    public class IxnorenSkuQueryDTO : SkuQueryDTO1
+    public class IxnorenSkuQueryDTO : SkuQueryDTO
     {
         /// <summary>
         /// 类型

@@ -1,6 +1,0 @@
-namespace FENLARIA.WMS7.DTO.Edit
-{
-    public class ReceiptDetailEditDTO1
-    {
-    }
-}

@@ -1,6 +1,0 @@
-namespace FENLARIA.WMS7.DTO.Query
-{
-    public class SkuQueryDTO1
-    {
-    }
-}
