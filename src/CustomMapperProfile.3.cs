@@ -11,6 +11,8 @@ namespace FENLARIA.WMS7.DTO
 {
     public partial class CustomMapperProfile : Profile
     {
+        private readonly MemberOptions memberOptions = new MemberOptions();
+
         private sealed partial class MemberOptions
         {
             internal void MapLotLocLpnCaseGrayboxId(IMemberConfigurationExpression<vinv_lot_loc_lpn_case_graybox, VInvLotLocLpnCaseQueryDTO, string> opt)

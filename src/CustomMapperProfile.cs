@@ -303,14 +303,14 @@ namespace FENLARIA.WMS7.DTO
 
             //库存视图
             CreateMap<vinv_lot_loc_lpn_case, VInvLotLocLpnCaseQueryDTO>();
-            CreateMap<vinv_lot_loc_lpn_case_graybox, VInvLotLocLpnCaseQueryDTO>();
-            CreateMap<vinv_lot_loc_lpn_case, VInvLotLocLpnCaseQueryDTO2>();
-            CreateMap<vinv_lot_loc_lpn_case, VInvLotLocLpnCaseListQueryDTO>();
-            CreateMap<vinv_lot_loc_lpn, VInvLotLocLpnQueryDTO>();
-            CreateMap<vinv_sku, VInvSkuQueryDTO>();
-            CreateMap<vinv_sku_loc, VInvSkuLocQueryDTO>();
+            CreateMap<vinv_lot_loc_lpn_case_graybox, VInvLotLocLpnCaseQueryDTO>().ForMember(dst => dst.ROW_UNIQUE_ID, memberOptions.MapLotLocLpnCaseGrayboxId);
+            CreateMap<vinv_lot_loc_lpn_case, VInvLotLocLpnCaseQueryDTO2>().ForMember(dst => dst.ROW_UNIQUE_ID, memberOptions.MapLotLocLpnCase2Id);
+            CreateMap<vinv_lot_loc_lpn_case, VInvLotLocLpnCaseListQueryDTO>().ForMember(dst => dst.ROW_UNIQUE_ID, memberOptions.MapLotLocLpnCaseListId);
+            CreateMap<vinv_lot_loc_lpn, VInvLotLocLpnQueryDTO>().ForMember(dst => dst.ROW_UNIQUE_ID, memberOptions.MapLotLocLpnId);
+            CreateMap<vinv_sku, VInvSkuQueryDTO>().ForMember(dst => dst.ROW_UNIQUE_ID, memberOptions.MapInvSkuId);
+            CreateMap<vinv_sku_loc, VInvSkuLocQueryDTO>().ForMember(dst => dst.ROW_UNIQUE_ID, memberOptions.MapInvSkuLocId);
 
-            CreateMap<vinventory, VInventoryQueryDTO>().ReverseMap();
+            CreateMap<vinventory, VInventoryQueryDTO>().ForMember(dst => dst.INV_TEMP_ID, memberOptions.MapInventoryId).ReverseMap();
 
             CreateMap<InventoryHistoryQueryDTO, inventory_history>()
                 .ForMember(dst => dst.rowguid, opt =>
@@ -322,7 +322,8 @@ namespace FENLARIA.WMS7.DTO
                 .ForMember(dst => dst.id, opt =>
                 {
                     opt.Ignore();
-                });
+                })
+                .ForMember(dst => dst.id, memberOptions.MapInventoryHistoryId);
             #endregion
 
             #region 盘点，变更，冻结，解冻
@@ -335,23 +336,29 @@ namespace FENLARIA.WMS7.DTO
                .ForMember(dst => dst.scenario, opt => opt.Ignore())
                .ForMember(dst => dst.expirationdate, opt => opt.Ignore())
                .ForMember(dst => dst.manufacturedate, opt => opt.Ignore())
-               .ForMember(dst => dst.gift, opt => opt.Ignore());
+               .ForMember(dst => dst.gift, opt => opt.Ignore())
+               .ForMember(dst => dst.MOVE_STATUS_SC, memberOptions.MapInvMoveDetailStatusFromInv);
             // The reverse map, DTO to vinventory, ignores id, so id is never written back from the
             // DTO. The forward direction still copies id.
-            CreateMap<vinventory, InvQueryDTO>().ReverseMap().ForMember(o => o.id, opt =>
+            CreateMap<vinventory, InvQueryDTO>()
+               .ForMember(dst => dst.INV_TEMP_ID, memberOptions.MapInvQueryId)
+               .ForMember(dst => dst.AVAILABLE_QTY, memberOptions.MapInvQueryAvailableQty).ReverseMap().ForMember(o => o.id, opt =>
             {
                 opt.Ignore();
             });
 
             CreateMap<vinv_sku_loc_lpn_case, VInvSkuLocLpnCaseQueryDTO>()
-               .ForMember(oo => oo.cost_caption, opt => opt.Ignore());
+               .ForMember(oo => oo.cost_caption, opt => opt.Ignore())
+               .ForMember(dst => dst.ROW_UNIQUE_ID, memberOptions.MapSkuLocLpnCaseId)
+               .ForMember(dst => dst.AVAILABLE_QTY, memberOptions.MapSkuLocLpnCaseAvailableQty);
 
             CreateMap<VInvSkuLocLpnCaseQueryDTO, InvMoveDetailEditDTO>()
                .ForMember(dst => dst.allocation_strategy, opt => opt.Ignore())
                .ForMember(dst => dst.scenario, opt => opt.Ignore())
                .ForMember(dst => dst.expirationdate, opt => opt.Ignore())
                .ForMember(dst => dst.manufacturedate, opt => opt.Ignore())
-               .ForMember(dst => dst.gift, opt => opt.Ignore());
+               .ForMember(dst => dst.gift, opt => opt.Ignore())
+               .ForMember(dst => dst.MOVE_STATUS_SC, memberOptions.MapInvMoveDetailStatusFromSkuLocLpnCase);
 
 
             // A pick detail built from a move detail gets its own rowguid, id, cdate and
@@ -360,7 +367,8 @@ namespace FENLARIA.WMS7.DTO
                 .ForMember(oo => oo.rowguid, opt => opt.Ignore())
                 .ForMember(oo => oo.id, opt => opt.Ignore())
                 .ForMember(oo => oo.cdate, opt => opt.Ignore())
-                .ForMember(oo => oo.work_time, opt => opt.Ignore());
+                .ForMember(oo => oo.work_time, opt => opt.Ignore())
+                .ForMember(oo => oo.id, memberOptions.MapInvMovePickDetailId);
 
 
             CreateMap<InvMovePickDetailQueryDTO, InvMoveDetailEditDTO>()
@@ -368,12 +376,15 @@ namespace FENLARIA.WMS7.DTO
                .ForMember(dst => dst.scenario, opt => opt.Ignore())
                .ForMember(dst => dst.expirationdate, opt => opt.Ignore())
                .ForMember(dst => dst.manufacturedate, opt => opt.Ignore())
-               .ForMember(dst => dst.gift, opt => opt.Ignore());
+               .ForMember(dst => dst.gift, opt => opt.Ignore())
+               .ForMember(dst => dst.MOVE_STATUS_SC, memberOptions.IgnoreInvMoveDetailMember);
 
 
 
             //创建库存调整单(按库存)
-            CreateMap<vinventory, InventoryAdjQueryDTO>().ReverseMap().ForMember(o => o.id, opt =>
+            CreateMap<vinventory, InventoryAdjQueryDTO>()
+                .ForMember(oo => oo.INV_TEMP_ID, memberOptions.MapInventoryAdjId)
+                .ForMember(oo => oo.AVAILABLE_QTY, memberOptions.MapInventoryAdjAvailableQty).ReverseMap().ForMember(o => o.id, opt =>
             {
                 opt.Ignore();
             });
@@ -390,7 +401,9 @@ namespace FENLARIA.WMS7.DTO
                 .ForMember(oo => oo.attribute02, opt => opt.Ignore())
                 .ForMember(oo => oo.attribute03, opt => opt.Ignore())
                 .ForMember(oo => oo.attribute04, opt => opt.Ignore())
-                .ForMember(oo => oo.attribute05, opt => opt.Ignore());
+                .ForMember(oo => oo.attribute05, opt => opt.Ignore())
+                .ForMember(oo => oo.INV_TEMP_ID, memberOptions.MapInventoryAdjFromLotLocLpnCaseId)
+                .ForMember(oo => oo.AVAILABLE_QTY, memberOptions.MapInventoryAdjFromLotLocLpnCaseAvailableQty);
 
 
             CreateMap<InvTransferDataQueryDTO, InvTransferDetailQueryDTO>()
@@ -398,15 +411,20 @@ namespace FENLARIA.WMS7.DTO
                 .ForMember(dst => dst.scenario, opt => opt.Ignore())
                 .ForMember(dst => dst.expirationdate, opt => opt.Ignore())
                 .ForMember(dst => dst.manufacturedate, opt => opt.Ignore())
-                .ForMember(dst => dst.gift, opt => opt.Ignore());
+                .ForMember(dst => dst.gift, opt => opt.Ignore())
+                .ForMember(dst => dst.TRANSFER_STATUS, memberOptions.MapInvTransferDetailStatus);
 
-            CreateMap<vinventory, InvTransferDataQueryDTO>().ReverseMap();
+            CreateMap<vinventory, InvTransferDataQueryDTO>()
+                .ForMember(dst => dst.INV_TEMP_ID, memberOptions.MapInvTransferDataId)
+                .ForMember(dst => dst.AVAILABLE_QTY, memberOptions.MapInvTransferDataAvailableQty).ReverseMap();
             CreateMap<vinventory_std, InvTransferDataQueryDTO>()
                 .ForMember(dst => dst.qty_hold, opt => opt.Ignore());
 
             // id is protected in the DTO-to-view direction. The forward direction ignores
             // qty_hold.
-            CreateMap<vinventory_std, InvTransferDataQueryDTO>().ReverseMap().ForMember(o => o.id, opt =>
+            CreateMap<vinventory_std, InvTransferDataQueryDTO>()
+                .ForMember(dst => dst.INV_TEMP_ID, memberOptions.MapInvTransferDataStdId)
+                .ForMember(dst => dst.AVAILABLE_QTY, memberOptions.MapInvTransferDataStdAvailableQty).ReverseMap().ForMember(o => o.id, opt =>
             {
                 opt.Ignore();
             });
@@ -415,41 +433,46 @@ namespace FENLARIA.WMS7.DTO
                 .ForMember(dst => dst.qty_hold, opt => opt.Ignore());
 
             // Same pattern for the lpn-less transfer DTO.
-            CreateMap<vinventory_std, InvTransferDataIgnoreLpnQueryDTO>().ReverseMap().ForMember(o => o.id, opt =>
+            CreateMap<vinventory_std, InvTransferDataIgnoreLpnQueryDTO>()
+                .ForMember(dst => dst.INV_TEMP_ID, memberOptions.MapInvTransferDataIgnoreLpnId)
+                .ForMember(dst => dst.AVAILABLE_QTY, memberOptions.MapInvTransferDataIgnoreLpnAvailableQty).ReverseMap().ForMember(o => o.id, opt =>
             {
                 opt.Ignore();
             });
 
-            CreateMap<vinventory, InvOtransferDataQueryDTO>().ReverseMap();
+            CreateMap<vinventory, InvOtransferDataQueryDTO>().ForMember(dst => dst.INV_TEMP_ID, memberOptions.MapInvOtransferDataId).ReverseMap();
 
 
             // A transfer pick detail made from a transfer detail gets its own id and rowguid.
             CreateMap<inv_transfer_detail, inv_transfer_pick_detail>()
                .ForMember(dst => dst.id, opt => opt.Ignore())
-               .ForMember(dst => dst.rowguid, opt => opt.Ignore());
+               .ForMember(dst => dst.rowguid, opt => opt.Ignore())
+               .ForMember(dst => dst.id, memberOptions.MapInvTransferPickDetailId);
 
 
             // id on the hold DTO is never taken from the inventory row.
             CreateMap<vinventory, InvHoldDataQueryDTO>()
-                .ForMember(dst => dst.id, opt => opt.Ignore());
+                .ForMember(dst => dst.id, opt => opt.Ignore())
+                .ForMember(dst => dst.INV_TEMP_ID, memberOptions.MapInvHoldDataId);
 
             CreateMap<vinventory_std, InvHoldDataQueryDTO>()
-                .ForMember(dst => dst.id, opt => opt.Ignore());
+                .ForMember(dst => dst.id, opt => opt.Ignore())
+                .ForMember(dst => dst.INV_TEMP_ID, memberOptions.MapInvHoldDataStdId);
 
 
-            CreateMap<inv_count, InvCountQueryDTO>().ReverseMap();
+            CreateMap<inv_count, InvCountQueryDTO>().ForMember(dst => dst.INVCOUNT_STATUS_CODE, memberOptions.MapInvCountStatus).ReverseMap();
 
-            CreateMap<inv_count, InvCountEditDTO>().ReverseMap();
+            CreateMap<inv_count, InvCountEditDTO>().ForMember(dst => dst.INVCOUNT_STATUS_CODE, memberOptions.MapInvCountEditStatus).ReverseMap();
 
-            CreateMap<inv_count_detail, InvCountDetailQueryDTO>().ReverseMap();
+            CreateMap<inv_count_detail, InvCountDetailQueryDTO>().ForMember(dst => dst.INVCOUNT_STATUS_CODE, memberOptions.MapInvCountDetailStatus).ReverseMap();
 
-            CreateMap<v_inv_count_detail, InvCountDetailQueryDTO>().ReverseMap();
+            CreateMap<v_inv_count_detail, InvCountDetailQueryDTO>().ForMember(dst => dst.INVCOUNT_STATUS_CODE, memberOptions.MapVInvCountDetailStatus).ReverseMap();
 
-            CreateMap<inv_adj, InvAdjQueryDTO>().ReverseMap();
+            CreateMap<inv_adj, InvAdjQueryDTO>().ForMember(dst => dst.ADJ_STATUS_CODE, memberOptions.MapInvAdjStatus).ReverseMap();
 
-            CreateMap<inv_adj_detail, InvAdjDetailQueryDTO>().ReverseMap();
+            CreateMap<inv_adj_detail, InvAdjDetailQueryDTO>().ForMember(dst => dst.ADJ_STATUS_CODE, memberOptions.MapInvAdjDetailStatus).ReverseMap();
 
-            CreateMap<vinv_adj_detail,VInvAdjDetailQueryDTO>().ReverseMap();
+            CreateMap<vinv_adj_detail,VInvAdjDetailQueryDTO>().ForMember(dst => dst.ADJ_STATUS_CODE, memberOptions.MapVInvAdjDetailStatus).ReverseMap();
 
 
 
@@ -461,16 +484,20 @@ namespace FENLARIA.WMS7.DTO
             #endregion
 
             #region 库内移动
-            CreateMap<inv_move, InvMoveQueryDTO>().ReverseMap();
-            CreateMap<inv_move_detail, InvMoveDetailQueryDTO>().ReverseMap();
-            CreateMap<inv_move_pick_detail, InvMovePickDetailQueryDTO>().ReverseMap();
+            CreateMap<inv_move, InvMoveQueryDTO>().ForMember(dst => dst.MOVE_STATUS_CODE, memberOptions.MapInvMoveStatus).ReverseMap();
+            CreateMap<inv_move_detail, InvMoveDetailQueryDTO>().ForMember(dst => dst.MOVE_STATUS_CODE, memberOptions.MapInvMoveDetailStatus).ReverseMap();
+            CreateMap<inv_move_pick_detail, InvMovePickDetailQueryDTO>().ForMember(dst => dst.MOVE_STATUS_CODE, memberOptions.MapInvMovePickDetailStatus).ReverseMap();
             CreateMap<v_inv_move_pick_detail, InvMovePickDetailQueryDTO>()
+               .ForMember(dst => dst.EXECUTE_STATUS, memberOptions.MapVInvMovePickDetailExecuteStatus)
+               .ForMember(dst => dst.EXECUTE_STATUS_CODE, memberOptions.MapVInvMovePickDetailOtherExecuteStatus)
+               .ForMember(dst => dst.MOVE_STATUS_CODE, memberOptions.MapVInvMovePickDetailStatus)
                .ForMember(dst => dst.qty_pick, opt => opt.Ignore()).ReverseMap();
-            CreateMap<inv_transfer, InvTransferQueryDTO>().ReverseMap();
-            CreateMap<inv_transfer_detail, InvTransferDetailQueryDTO>().ReverseMap();
+            CreateMap<inv_transfer, InvTransferQueryDTO>().ForMember(dst => dst.TRANSFER_STATUS_CODE, memberOptions.MapInvTransferStatus).ReverseMap();
+            CreateMap<inv_transfer_detail, InvTransferDetailQueryDTO>().ForMember(dst => dst.TRANSFER_STATUS, memberOptions.MapInvTransferDetailStatusSc).ReverseMap();
 
             CreateMap<inv_transfer_pick_detail, InvTransferPickDetailQueryDTO>()
-                .ForMember(dst => dst.qty_alloc, opt => opt.Ignore());
+                .ForMember(dst => dst.qty_alloc, opt => opt.Ignore())
+                .ForMember(dst => dst.TRANSFER_STATUS_CODE, memberOptions.MapInvTransferPickDetailStatus);
 
             // When a pick DTO is mapped back onto the entity, the parent link, rowguid and
             // lotatt_change_list are left as they are, so these fields cannot be changed through
@@ -489,44 +516,56 @@ namespace FENLARIA.WMS7.DTO
             CreateMap<v_putaway_detail_list, PutawayDetailQueryDTO>()
                 .ReverseMap();
             // rowguid on the view row is protected in the DTO-to-view direction.
-            CreateMap<PutawayDetailQueryDTO, v_putaway_detail_list>().ForMember(dst => dst.rowguid, opt => opt.Ignore()).ReverseMap(); ;
+            CreateMap<PutawayDetailQueryDTO, v_putaway_detail_list>().ForMember(dst => dst.rowguid, opt => opt.Ignore())
+                .ForMember(dst => dst.FROM_GUID, memberOptions.MapPutawayDetailListFromGuid)
+                .ReverseMap().ForMember(dst => dst.PT_STATUS_CODE, memberOptions.MapVPutawayDetailListStatus); ;
 
             CreateMap<putaway_task_detail, PutawayTaskDetailQueryDTO>()
+                .ForMember(dst => dst.PT_STATUS_CODE, memberOptions.MapPutawayTaskDetailStatus)
                 .ReverseMap();
 
             CreateMap<v_putaway_task_detail, PutawayTaskDetailQueryDTO>()
+                .ForMember(dst => dst.PT_STATUS_CODE, memberOptions.MapVPutawayTaskDetailStatus)
+                .ForMember(dst => dst.EXECUTE_STATUS, memberOptions.MapVPutawayTaskDetailExecuteStatus)
                 .ReverseMap();
             CreateMap<v_putaway_task_detail, PutawayTaskDetailListQueryDTO>()
                 .ReverseMap();
             // A task detail built from a putaway detail keeps its own rowguid.
             CreateMap<putaway_detail, putaway_task_detail>()
-                .ForMember(dst => dst.rowguid, opt => opt.Ignore()).ReverseMap();
+                .ForMember(dst => dst.rowguid, opt => opt.Ignore())
+                .ForMember(dst => dst.RECEIPT_ID, memberOptions.PutawayTaskDetailWhenReceipt).ReverseMap();
             // loc and rowguid are not overwritten from the edit DTO. The reverse direction, entity
             // to DTO, copies both.
             CreateMap<PutawayDetailEditDTO, putaway_detail>()
                .ForMember(dst => dst.loc, opt => opt.Ignore())
                .ForMember(dst => dst.rowguid, opt => opt.Ignore()).ReverseMap();
-            CreateMap<putaway_detail, PutawayDetailEditDTO>().ReverseMap();
+            CreateMap<putaway_detail, PutawayDetailEditDTO>().ReverseMap().ForMember(dst => dst.FROM_GUID, memberOptions.PutawayDetailWhenFromGuid);
             // Same loc and rowguid protection for the query DTO.
             CreateMap<PutawayDetailQueryDTO, putaway_detail>()
                 .ForMember(dst => dst.rowguid, opt => opt.Ignore())
-                .ForMember(dst => dst.loc, opt => opt.Ignore()).ReverseMap();
+                .ForMember(dst => dst.loc, opt => opt.Ignore())
+                .ForMember(dst => dst.FROM_GUID, memberOptions.MapPutawayDetailFromGuid)
+                .ReverseMap().ForMember(dst => dst.PT_STATUS_CODE, memberOptions.MapPutawayDetailStatus);
             #endregion
 
             #region 质检任务
-            CreateMap<qc, QcQueryDTO>().ReverseMap();
+            CreateMap<qc, QcQueryDTO>().ForMember(dst => dst.QC_STATUS_CODE, memberOptions.MapQcStatus).ReverseMap();
 
             CreateMap<qc_detail, QcDetailQueryDTO>().ReverseMap();
-            CreateMap<v_qc_detail, QcDetailQueryDTO>().ReverseMap();
+            CreateMap<v_qc_detail, QcDetailQueryDTO>().ForMember(dst => dst.QC_STATUS_CODE, memberOptions.MapVQcDetailStatus)
+                .ReverseMap().ForMember(dst => dst.RECEIVED_ID, memberOptions.VQcDetailWhenReceived);
 
             // rowguid on qc_detail is not written from the query DTO.
             CreateMap<QcDetailQueryDTO, qc_detail>()
                 .ForMember(dst => dst.rowguid, opt =>
                 {
                     opt.Ignore();
-                }).ReverseMap();
+                })
+                .ForMember(dst => dst.RECEIVED_ID, memberOptions.QcDetailWhenReceived)
+                .ReverseMap().ForMember(dst => dst.QC_STATUS_CODE, memberOptions.MapQcDetailStatus);
 
             CreateMap<QcDetailEditDTO, qc_detail>()
+                .ForMember(dst => dst.RECEIVED_ID, memberOptions.QcDetailEditWhenReceived)
                 .ReverseMap()
                 .ForMember(dst => dst.rowguid, opt =>
                 {
@@ -534,15 +573,17 @@ namespace FENLARIA.WMS7.DTO
                     // source entity.
                     opt.PreCondition(src => !string.IsNullOrEmpty(src.rowguid));
                 });
-            CreateMap<qc_detail_history, QcDetailHistoryQueryDTO>().ReverseMap();
-            CreateMap<qc_detail_history, QcDetailResultQueryDTO>().ReverseMap();
+            CreateMap<qc_detail_history, QcDetailHistoryQueryDTO>().ForMember(dst => dst.QC_STATUS_CODE, memberOptions.MapQcDetailHistoryStatus).ReverseMap();
+            CreateMap<qc_detail_history, QcDetailResultQueryDTO>().ForMember(dst => dst.QC_STATUS_CODE, memberOptions.MapQcDetailResultStatus).ReverseMap();
             CreateMap<v_qc_detail_history, QcDetailHistoryQueryDTO>()
+                .ForMember(dst => dst.QC_STATUS_CODE, memberOptions.MapVQcDetailHistoryStatus)
                 .ForMember(dst => dst.cuser, opt => opt.MapFrom(src => src.src_cuser))
                 .ForMember(dst => dst.palletuom, opt => opt.MapFrom(src => src.src_palletuom))
                 .ForMember(dst => dst.project_info, opt => opt.MapFrom(src => src.src_project_info))
             .ReverseMap();
 
             CreateMap<v_qc_detail_history, QcDetailResultQueryDTO>()
+                .ForMember(dst => dst.QC_STATUS_CODE, memberOptions.MapVQcDetailResultStatus)
                 .ForMember(dst => dst.cuser, opt => opt.MapFrom(src => src.src_cuser))
                 .ForMember(dst => dst.project_info, opt => opt.MapFrom(src => src.src_project_info))
                 .ReverseMap();

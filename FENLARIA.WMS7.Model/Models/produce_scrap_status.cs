@@ -4,5 +4,6 @@ namespace FENLARIA.WMS7.Model.Models
     {
         public string PRODUCE_SCRAP_ID { get; set; }
         public decimal? SEQ_NO { get; set; }
+        public string rowguid { get; set; }
     }
 }

@@ -8,5 +8,6 @@ namespace FENLARIA.WMS7.Model.Models
         public string QC_STATUS_SC { get; set; }
         public decimal? QCD_QTY { get; set; }
         public string QC_RESULT_SC { get; set; }
+        public string RECEIVED_ID { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace FENLARIA.WMS7.Model.Models
     {
         public string RECEIPT_HISTORY_GUID { get; set; }
         public string RECEIPT_ID { get; set; }
+        public string rowguid { get; set; }
     }
 }

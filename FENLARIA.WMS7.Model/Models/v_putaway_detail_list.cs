@@ -4,5 +4,6 @@ namespace FENLARIA.WMS7.Model.Models
     {
         public string rowguid { get; set; }
         public string PT_STATUS_SC { get; set; }
+        public string FROM_GUID { get; set; }
     }
 }

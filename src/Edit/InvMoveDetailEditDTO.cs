@@ -9,5 +9,6 @@ namespace FENLARIA.WMS7.DTO.Edit
         public DateTime? expirationdate { get; set; }
         public DateTime? manufacturedate { get; set; }
         public string gift { get; set; }
+        public int MOVE_STATUS_SC { get; set; }
     }
 }

@@ -5,5 +5,6 @@ namespace FENLARIA.WMS7.DTO.Model
         public int? PALLET_STATUS { get; set; }
         public string LINE_ID { get; set; }
         public string RECEIPT_ID { get; set; }
+        public string rowguid { get; set; }
     }
 }

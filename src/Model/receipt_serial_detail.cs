@@ -3,5 +3,6 @@ namespace FENLARIA.WMS7.DTO.Model
     public class receipt_serial_detail
     {
         public string RECEIPT_ID { get; set; }
+        public string rowguid { get; set; }
     }
 }

@@ -204,10 +204,8 @@ namespace FENLARIA.WMS7.DTO.Other
                         {
                             area = zoneIdAreaDic[zoneId];
                         }
-                        // Keyed by the stored LOC, while the pass above used the locs key; these
-                        // differ when IsIgoneCase upper-cased the key, and a later count check
-                        // then sees a mismatch.
-                        locAreaDic.Add(loc.LOC, area);
+                        // Keyed by the locs key, as the pass above checks it.
+                        locAreaDic.Add(id, area);
                     }
                 }
                 else
@@ -524,9 +522,7 @@ namespace FENLARIA.WMS7.DTO.Other
                 return passages[loc];
             }
             Register(loc);
-            // GetLocation(loc) uses the code as given, not the upper-cased form that Register
-            // stores, so with IsIgoneCase the cache may gain a second key for the same location.
-            var locInfo = GetLocation(loc);
+            var locInfo = GetLocation();
             passage passage = null;
             if (locInfo != null)
             {

@@ -192,11 +192,14 @@ namespace FENLARIA.WMS7.DTO.Other
         public virtual void Register(string receiptId, Expression<Func<receipt_detail, bool>> detailFilter = null, Expression<Func<receipt_detail_lpn, bool>> lpnDetailFilter = null, Expression<Func<receipt_serial_detail, bool>> serialDetailFilter = null)
         {
             // Registering the same receipt again keeps every cached set. A different id clears
-            // them all through Reset.
+            // them all through Reset and takes the given filters.
             if (string.IsNullOrEmpty(orderId) || orderId != receiptId)
             {
                 orderId = receiptId;
                 Reset();
+                this.detailFilter = detailFilter;
+                this.lpnDetailFilter = lpnDetailFilter;
+                this.serialDetailFilter = serialDetailFilter;
             }
         }
 
@@ -210,6 +213,7 @@ namespace FENLARIA.WMS7.DTO.Other
             orderProcess = null;
             details = null;
             detailWithLineIds = null;
+            detailLotWithLineIds = null;
             parter = null;
             transport = null;
             udf = null;
@@ -225,6 +229,7 @@ namespace FENLARIA.WMS7.DTO.Other
             rdls = null;
             lpnDetailFilter = null;
             serialDetailFilter = null;
+            rsds = null;
             rsdhs = null;
             detailUdfs = null;
 

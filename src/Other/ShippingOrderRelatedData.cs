@@ -82,9 +82,6 @@ namespace FENLARIA.WMS7.DTO.Other
             if (string.IsNullOrEmpty(orderId) || orderId != shippingOrderId)
             {
                 orderId = shippingOrderId;
-                // Reset does not clear equipmentDetails, vdetails, vorder, stockupMaxLineIds or
-                // containerDetails' siblings beyond those listed, so those lists can survive a
-                // switch to another order.
                 Reset();
             }
             else
@@ -120,6 +117,10 @@ namespace FENLARIA.WMS7.DTO.Other
             // Set inside Reset so that any switch to another order counts as a new registration.
             isNewRegister = true;
             stockupDetails = null;
+            equipmentDetails = null;
+            vorder = null;
+            vdetails = null;
+            stockupMaxLineIds = null;
         }
 
         public void Register(shipping_order shippingOrder)

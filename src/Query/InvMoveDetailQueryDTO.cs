@@ -2,5 +2,6 @@ namespace FENLARIA.WMS7.DTO.Query
 {
     public class InvMoveDetailQueryDTO
     {
+        public string MOVE_STATUS_CODE { get; set; }
     }
 }

@@ -13,5 +13,7 @@ namespace FENLARIA.WMS7.DTO.Query
         public string attribute03 { get; set; }
         public string attribute04 { get; set; }
         public string attribute05 { get; set; }
+        public string INV_TEMP_ID { get; set; }
+        public decimal AVAILABLE_QTY { get; set; }
     }
 }

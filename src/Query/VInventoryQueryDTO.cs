@@ -6,5 +6,6 @@ namespace FENLARIA.WMS7.DTO.Query
         public string OWNER_ID { get; set; }
         public string SKU_ID { get; set; }
         public string RECEIPT_ID { get; set; }
+        public string INV_TEMP_ID { get; set; }
     }
 }

@@ -1,0 +1,64 @@
+using FENLARIA.Contract.Common.Extensions;
+using FENLARIA.WMS7.DTO.Edit;
+using FENLARIA.WMS7.DTO.Query;
+using FENLARIA.WMS7.Model.Models;
+using Quantum.FrameWorkCore.EFEx;
+using Xunit;
+
+namespace FENLARIA.WMS7.DTO.Tests.Mapping
+{
+    /// <summary>The member rules that CustomMapperProfile's comments describe, through the registered profiles.</summary>
+    public class CustomMapperProfileRuleTests
+    {
+        public CustomMapperProfileRuleTests()
+        {
+            Profiles.Register();
+        }
+
+        [Theory]
+        [InlineData(5.0, 5.0)]
+        [InlineData(null, 2.0)]
+        public void QtyHoldTakesQtyOnlyWhenQtyIsNotEmpty(double? qty, double expected)
+        {
+            var dto = AutoMapperTool.Map(new inv_hold { qty = (decimal?)qty }, new InvHoldQueryDTO { qty_hold = 2m });
+
+            Assert.Equal((decimal)expected, dto.qty_hold);
+        }
+
+        [Fact]
+        public void GuidRowIdIsNewOnEveryMapping()
+        {
+            var row = new vinv_lot_loc_lpn_case { LOT = "L1", LOC = "A-01", LPN_ID = "N/A", CASE_ID = "N/A" };
+
+            var first = AutoMapperTool.Map<vinv_lot_loc_lpn_case, VInvLotLocLpnCaseQueryDTO2>(row).ROW_UNIQUE_ID;
+            var second = AutoMapperTool.Map<vinv_lot_loc_lpn_case, VInvLotLocLpnCaseQueryDTO2>(row).ROW_UNIQUE_ID;
+
+            Assert.Matches("^[0-9a-f]{32}$", first);
+            Assert.NotEqual(first, second);
+        }
+
+        [Fact]
+        public void StatusCodesComeFromTheirScColumnsAndNewMoveDetailsStartAsNew()
+        {
+            Assert.Equal("20", AutoMapperTool.Map<inv_count, InvCountQueryDTO>(new inv_count { INVCOUNT_STATUS_SC = "20" }).INVCOUNT_STATUS_CODE);
+            Assert.Equal(30, AutoMapperTool.Map<qc, QcQueryDTO>(new qc { QC_STATUS_SC = "30" }).QC_STATUS_CODE);
+            Assert.Equal(10, AutoMapperTool.Map<InvQueryDTO, InvMoveDetailEditDTO>(new InvQueryDTO()).MOVE_STATUS_SC);
+        }
+
+        [Fact]
+        public void NullReceivedIdLeavesTheStoredValue()
+        {
+            var kept = AutoMapperTool.Map(new QcDetailQueryDTO { RECEIVED_ID = null }, new qc_detail { RECEIVED_ID = "R1" });
+            var taken = AutoMapperTool.Map(new QcDetailQueryDTO { RECEIVED_ID = "R2" }, new qc_detail { RECEIVED_ID = "R1" });
+
+            Assert.Equal(new[] { "R1", "R2" }, new[] { kept.RECEIVED_ID, taken.RECEIVED_ID });
+        }
+
+        [Fact]
+        public void MessageToIsSplitOnSemicolons()
+        {
+            Assert.Equal(new[] { "a", "b" }, AutoMapperTool.Map<message, MessageDto>(new message { MESSAGE_TO = "a;b" }).MESSAGE_TO);
+            Assert.Empty(AutoMapperTool.Map<message, MessageDto>(new message()).MESSAGE_TO);
+        }
+    }
+}
