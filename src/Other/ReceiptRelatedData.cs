@@ -223,6 +223,8 @@ namespace FENLARIA.WMS7.DTO.Other
             relationOrders = null;
             signDetail = null;
             skuId = null;
+            lineId = null;
+            putawayQty = null;
             includevFilterDetails = null;
             detailFilter = null;
             vdetailFilter = null;

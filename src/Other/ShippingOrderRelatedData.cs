@@ -416,9 +416,8 @@ namespace FENLARIA.WMS7.DTO.Other
 
         public List<shipping_order_detail> GetDetails(Func<shipping_order_detail, bool> func)
         {
-            // When details are cached the predicate is ignored and the whole cached list is
-            // returned; the uncached result is not stored.
-            if (details != null) return details;
+            // The uncached result is not stored.
+            if (details != null) return details.Where(func).ToList();
             // Func rather than Expression: the order's lines are loaded and then filtered in
             // memory.
             if (IsRegistered) return repo.GetQueryableByQuery<shipping_order_detail>(n => n.SHIPPING_ORDER_ID == orderId).Where(func).ToList();
@@ -442,8 +441,7 @@ namespace FENLARIA.WMS7.DTO.Other
 
         public List<shipping_detail_lot> GetDetailLots(Func<shipping_detail_lot, bool> func)
         {
-            // As with GetDetails(func), a cached list is returned unfiltered.
-            if (detailLots != null) return detailLots;
+            if (detailLots != null) return detailLots.Where(func).ToList();
 
             if (IsRegistered) return repo.GetQueryableByQuery<shipping_detail_lot>(n => n.SHIPPING_ORDER_ID == orderId).Where(func).ToList();
             return new List<shipping_detail_lot>();

@@ -76,6 +76,7 @@ namespace FENLARIA.WMS7.DTO.Tests.RelatedData
                 new receipt_detail_lot { RECEIPT_ID = "R1", LINE_ID = 1 }, new receipt_detail_lot { RECEIPT_ID = "R2", LINE_ID = 1 });
             var data = new ReceiptRelatedData(db.Repo);
             data.Register("R1");
+            data.RegisterDetail(1);
             var serials = data.GetRSDs();
             data.GetDetailLots(new[] { 1m });
             db.Save(c => c.Add(new receipt_serial_detail { rowguid = "s3", RECEIPT_ID = "R1" }));
@@ -86,6 +87,7 @@ namespace FENLARIA.WMS7.DTO.Tests.RelatedData
             data.Register("R2");
             Assert.Equal("s2", data.GetRSDs().Single().rowguid);
             Assert.Equal("R2", data.GetDetailLots(new[] { 1m }).Single().RECEIPT_ID);
+            Assert.False(data.IsRegisterDetail);
         }
 
         [Fact]

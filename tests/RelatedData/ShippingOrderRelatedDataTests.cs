@@ -69,6 +69,7 @@ namespace FENLARIA.WMS7.DTO.Tests.RelatedData
             Assert.Null(data.GetDetail(1));
             Assert.Equal(2m, data.GetDetailUdfs().Single().LINE_ID);
             Assert.Equal(2m, data.GetVDetails().Single().LINE_ID);
+            Assert.Empty(data.GetDetails(n => n.LINE_ID == 1));
         }
 
         [Fact]
