@@ -25,6 +25,8 @@ namespace FENLARIA.WMS7.DTO
         public CustomMapperProfile()
             : base(typeof(CustomMapperProfile).Name)
         {
+            CreateModuleMaps();
+
             // Circular Reference Detected make stackoverflow.
             // MessageDto will return infinity message by recusive
             CreateMap<message, MessageDto>()
@@ -253,7 +255,6 @@ namespace FENLARIA.WMS7.DTO
             CreateMap<vinv_lot_loc_lpn_case, VInvLotLocLpnCaseQueryDTO>()
                .ForMember(dest => dest.ROW_UNIQUE_ID, opt => opt.MapFrom(src => System.String.Format("{0}_{1}_{2}_{3}", src.LOT, src.LOC, src.LPN_ID.Replace("N/A", "NA"), src.CASE_ID.Replace("N/A", "NA"))));
 
-            CreateModuleMaps();
             CreateWarehouseDtoMaps();
             CreateStatusCodeMaps();
             CreateOrderModuleMaps();

@@ -1,5 +1,7 @@
 using AutoMapper;
 using FENLARIA.WMS7.Model.Models;
+using Quantum.Framework.Infrastructure;
+using FENLARIA.Contract.Common;
 using FENLARIA.Contract.ConvertValue;
 using FENLARIA.WMS7.DTO.Query;
 

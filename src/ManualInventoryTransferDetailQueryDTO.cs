@@ -279,18 +279,36 @@ namespace FENLARIA.WMS7.DTO
         [DTOQuery(IsHidden = true)]
         [DataMember]
         public string SKU_OWNER_ID { get; set; }
-        #endregion
-
+        /// <summary>
+        /// Warehouse of the owner.
+        /// </summary>
+        [DataMember]
         public string warehouse { get; set; }
-
+        /// <summary>
+        /// Expiration date.
+        /// </summary>
+        [DataMember]
         public DateTime? expirationdate { get; set; }
-
+        /// <summary>
+        /// Manufacture date.
+        /// </summary>
+        [DataMember]
         public DateTime? manufacturedate { get; set; }
-
+        /// <summary>
+        /// User key 3.
+        /// </summary>
+        [DataMember]
         public string user_key3 { get; set; }
-
+        /// <summary>
+        /// User-defined field 04.
+        /// </summary>
+        [DataMember]
         public string user_define04 { get; set; }
-
+        /// <summary>
+        /// Row id made for each mapped row.
+        /// </summary>
+        [DataMember]
         public string INV_TEMP_ID { get; set; }
+        #endregion
     }
 }

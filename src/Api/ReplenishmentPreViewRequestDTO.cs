@@ -3,6 +3,8 @@ using FENLARIA.WMS7.DTO.Query;
 
 namespace FENLARIA.WMS7.DTO.Api
 {
+	using Model = FENLARIA.WMS7.Model;
+
 	/// <summary>
 	/// 补货生成请求对象
 	/// </summary>
@@ -12,7 +14,7 @@ namespace FENLARIA.WMS7.DTO.Api
 		/// <summary>
 		/// 补货规则
 		/// </summary>
-		public FENLARIA.WMS7.Model.Models.sku_replenishment SkuRep { get; set; }
+		public Model.Models.sku_replenishment SkuRep { get; set; }
 
 		/// <summary>
 		/// 目标库位替换占位符
@@ -52,18 +54,18 @@ namespace FENLARIA.WMS7.DTO.Api
 		/// <summary>
 		/// 备货区的库存信息
 		/// </summary>
-		public FENLARIA.WMS7.Model.Models.vinventory StockupInv { get; set; }
+		public Model.Models.vinventory StockupInv { get; set; }
 
 
 		/// <summary>
 		/// 备货单信息
 		/// </summary>
-		public FENLARIA.WMS7.Model.Models.shipping_stockup_detail Stockup { get; set; }
+		public Model.Models.shipping_stockup_detail Stockup { get; set; }
 
 		/// <summary>
 		/// 目标库位的库存集合
 		/// </summary>
-		public List<FENLARIA.WMS7.Model.Models.vinventory> ToLocInvs { get; set; }
+		public List<Model.Models.vinventory> ToLocInvs { get; set; }
 
 		/// <summary>
 		/// User-defined fields copied onto the generated replenishment task.

@@ -86,10 +86,19 @@ namespace FENLARIA.WMS7.DTO.Api
 		/// </summary>
 		public string SERIAL_FROM { set; get; }
 
+		/// <summary>
+		/// Lot attributes of the received line.
+		/// </summary>
 		public LotAttributeDTO LotAttribute { get; set; }
 
+		/// <summary>
+		/// Serial number.
+		/// </summary>
 		public string SN { get; set; }
 
+		/// <summary>
+		/// Custom lot attributes of the document.
+		/// </summary>
 		public string LOT_ATTRIBUTE { get; set; }
     }
 }

@@ -308,6 +308,10 @@ namespace FENLARIA.WMS7.DTO.Query
         [DataMember]
         public string AREA_ID { get; set; }
 
+        /// <summary>
+        /// Quantity reserved for the location.
+        /// </summary>
+        [DataMember]
         public decimal? qty_resforloc { get; set; }
     }
 }

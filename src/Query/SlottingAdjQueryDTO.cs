@@ -161,8 +161,16 @@ namespace FENLARIA.WMS7.DTO.Query
         [DataMember]
         public DateTime? UPDATED_DATE { get; set; }
 
+        /// <summary>
+        /// Current location.
+        /// </summary>
+        [DataMember]
         public string loc { get; set; }
 
+        /// <summary>
+        /// New location.
+        /// </summary>
+        [DataMember]
         public string newloc { get; set; }
     }
 }

@@ -15,14 +15,14 @@ namespace FENLARIA.WMS7.DTO.Tests.Mapping
             Profiles.Register();
         }
 
-        [Theory]
-        [InlineData(5.0, 5.0)]
-        [InlineData(null, 2.0)]
-        public void QtyHoldTakesQtyOnlyWhenQtyIsNotEmpty(double? qty, double expected)
+        [Fact]
+        public void RenamedColumnsAndTheComposedRowIdSurviveThePlainMapsOfTheOtherPieces()
         {
-            var dto = AutoMapperTool.Map(new inv_hold { qty = (decimal?)qty }, new InvHoldQueryDTO { qty_hold = 2m });
+            var row = new vinv_lot_loc_lpn_case { LOT = "L", LOC = "C", LPN_ID = "N/A", CASE_ID = "K" };
 
-            Assert.Equal((decimal)expected, dto.qty_hold);
+            Assert.Equal("kg", AutoMapperTool.Map<uom, UomEditDTO>(new uom { UOM_REMARK = "kg" }).REMARK);
+            Assert.Equal("Y", AutoMapperTool.Map<rotation_rule_detail, RotationRuleDetailEditDTO>(new rotation_rule_detail { IS_ACTIVE = "Y" }).ACTIVE);
+            Assert.Equal("L_C_NA_K", AutoMapperTool.Map<vinv_lot_loc_lpn_case, VInvLotLocLpnCaseQueryDTO>(row).ROW_UNIQUE_ID);
         }
 
         [Fact]

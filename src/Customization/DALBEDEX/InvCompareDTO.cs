@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
+using Quantum.Framework.Infrastructure;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using FENLARIA.WMS7.Model.Models;
 

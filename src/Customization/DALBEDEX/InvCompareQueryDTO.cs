@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
+using Quantum.Framework.Infrastructure;
 using FENLARIA.WMS7.Model.Models;
 
 namespace FENLARIA.WMS7.DTO.Customization.DALBEDEX

@@ -61,14 +61,34 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.DALVAVEX
         [DataMember]
         public decimal PACK_QTY { get; set; }
 
+        /// <summary>
+        /// Customs sku name.
+        /// </summary>
+        [DataMember]
         public string customskuname { get; set; }
 
+        /// <summary>
+        /// Customs sku code.
+        /// </summary>
+        [DataMember]
         public string customskucode { get; set; }
 
+        /// <summary>
+        /// Customs sku specification.
+        /// </summary>
+        [DataMember]
         public string customskuspec { get; set; }
 
+        /// <summary>
+        /// Customs sku type.
+        /// </summary>
+        [DataMember]
         public string customskutype { get; set; }
 
+        /// <summary>
+        /// Business type.
+        /// </summary>
+        [DataMember]
         public string buss_type { get; set; }
     }
 }
