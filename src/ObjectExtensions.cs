@@ -9,10 +9,5 @@ namespace FENLARIA.WMS7.DTO
         {
             return !value.HasValue;
         }
-
-        public static bool IsEmpty(this string value)
-        {
-            return string.IsNullOrEmpty(value);
-        }
     }
 }

@@ -503,7 +503,7 @@ namespace FENLARIA.WMS7.DTO.Other
             var passageDatas = repo.GetByQuery<passage>(q => passageIds.Contains((decimal?)q.PASSAGE_ID));
             // Each code maps to the passage of its location; a location with no passage, or a
             // passage id with no row, maps to null.
-            nonregisteredlocs.ForEach(f => passages.Add(f, passageDatas.FirstOrDefault(f2 => f2.PASSAGE_ID == locPassageIds.First(f1 => f1.LOC == f).PASSAGE)));
+            nonregisteredlocs.ForEach(f => passages.Add(f, passageDatas.FirstOrDefault(f2 => f2.PASSAGE_ID == locPassageIds.First(f1 => string.Equals(f1.LOC, f, IsIgoneCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal)).PASSAGE)));
             // Distinct leaves one entry per passage object, so locations sharing a passage yield a
             // single item.
             return passages.Where(w => locs.Contains(w.Key)).Select(s => s.Value).Distinct().ToList();
@@ -672,7 +672,7 @@ namespace FENLARIA.WMS7.DTO.Other
         public List<location> GetLocations(List<string> locIds)
         {
             // Throws KeyNotFoundException for any code that is not already in locs.
-            return locIds.Select(n => locs[n]).ToList();
+            return locIds.Select(n => locs[IsIgoneCase ? n.ToUpper() : n]).ToList();
         }
 
         ///<summary>

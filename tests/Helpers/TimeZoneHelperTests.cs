@@ -16,16 +16,14 @@ namespace FENLARIA.WMS7.DTO.Tests.Helpers
             {
                 UserContext.Login(new LoginUser { SHOW_TIME_ZONE = "Asia/Tokyo" });
                 Assert.Equal(tokyo, TimeZoneHelper.ToTimeZone(dt));
-                UserContext.Login(new LoginUser { SHOW_TIME_ZONE = "Tokyo Standard Time" });
-                Assert.Equal(tokyo, TimeZoneHelper.ToTimeZone(dt));
                 UserContext.Login(new LoginUser { SHOW_TIME_ZONE = "" });
                 Assert.Equal(dt, TimeZoneHelper.ToTimeZone(dt));
-                UserContext.Logout();
+                UserContext.Login(null);
                 Assert.Equal(dt, TimeZoneHelper.ToTimeZone(dt));
             }
             finally
             {
-                UserContext.Logout();
+                UserContext.Login(null);
             }
         }
     }

@@ -53,10 +53,12 @@ namespace FENLARIA.WMS7.DTO.Tests.RelatedData
         [Fact]
         public void IgnoringCaseFindsTheStoredLocationsPassage()
         {
-            var data = new LocationRelatedData(Warehouse().Repo) { IsIgoneCase = true };
-            data.Init(new List<string> { "A-01" });
+            var db = Warehouse(new location { LOC = "B-02", ZONE_ID = "Z1", PASSAGE = 2 }, new passage { PASSAGE_ID = 2 });
+            var data = new LocationRelatedData(db.Repo) { IsIgoneCase = true };
+            data.Init(new List<string> { "A-01", "B-02" });
 
             Assert.Equal(5m, data.GetPassage("a-01").PASSAGE_ID);
+            Assert.Equal(2m, data.GetPassage(new List<string> { "b-02" }).Single().PASSAGE_ID);
         }
 
         [Fact]

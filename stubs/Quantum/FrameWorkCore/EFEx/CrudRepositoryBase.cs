@@ -29,21 +29,13 @@ namespace Quantum.FrameWorkCore.EFEx
 
         /// <summary>
         /// Finds by primary key (tracked entities first, then the database). The id is converted
-        /// to the key's type, so a decimal key takes an int or string id; a composite key takes an
-        /// object[] in key order.
+        /// to the key's type, so a decimal key takes an int or string id.
         /// </summary>
         public T GetByID<T>(object id) where T : class
         {
             if (id == null) return null;
             var key = EntityType(typeof(T)).FindPrimaryKey();
-            if (key == null) throw new InvalidOperationException(typeof(T).Name + " has no primary key.");
-            var values = id as object[] ?? new[] { id };
-            if (values.Length != key.Properties.Count)
-                throw new ArgumentException(typeof(T).Name + " has a key of " + key.Properties.Count + " values, not " + values.Length + ".", nameof(id));
-            var keyValues = new object[values.Length];
-            for (int i = 0; i < values.Length; i++)
-                keyValues[i] = ToKeyType(values[i], key.Properties[i].ClrType);
-            return context.Set<T>().Find(keyValues);
+            return context.Set<T>().Find(ToKeyType(id, key.Properties[0].ClrType));
         }
 
         /// <summary>The matching entities; loadNavigation also loads every navigation of T.</summary>
@@ -114,7 +106,6 @@ namespace Quantum.FrameWorkCore.EFEx
         {
             var target = Nullable.GetUnderlyingType(type) ?? type;
             if (value == null || target.IsInstanceOfType(value)) return value;
-            if (target == typeof(Guid)) return Guid.Parse(value.ToString());
             return Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
         }
     }

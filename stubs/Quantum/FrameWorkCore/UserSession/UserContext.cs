@@ -11,11 +11,6 @@ namespace Quantum.FrameWorkCore.UserSession
             loginUser = user;
         }
 
-        public static void Logout()
-        {
-            loginUser = null;
-        }
-
         /// <summary>The signed-in user (its public members, e.g. SHOW_TIME_ZONE, are read dynamically), or null.</summary>
         public static dynamic GetLoginUser()
         {
