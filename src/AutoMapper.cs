@@ -318,7 +318,7 @@ namespace FENLARIA.WMS7.DTO
                 // overwrite the source.
                 if (type == "DateTime" && val.ToString() == "0000-00-00 00:00")
                     continue;
-                if (type == "Decimal" && val.ToString() == "0")
+                if (type == "Decimal" && (decimal)val == 0)
                     continue;
                 if (type == "Int32" && val.ToString() == "0")
                     continue;
@@ -387,8 +387,8 @@ namespace FENLARIA.WMS7.DTO
                     }
                 }
 
-                // A null value with isNullSet true reaches here and throws on ToString.
-                newVal = AppendVal(oldVal == null ? null : oldVal.ToString(), delimiter, val.ToString());
+                // A null value with isNullSet true reaches here and is appended as null.
+                newVal = AppendVal(oldVal == null ? null : oldVal.ToString(), delimiter, val == null ? null : val.ToString());
                 sourcePro.SetValue(source, newVal);
             }
         }
@@ -460,7 +460,7 @@ namespace FENLARIA.WMS7.DTO
                             continue;
                         if (type == "DateTime" && val.ToString() == "0000-00-00 00:00")
                             continue;
-                        if (type == "Decimal" && val.ToString() == "0")
+                        if (type == "Decimal" && (decimal)val == 0)
                             continue;
                         if (type == "Int32" && val.ToString() == "0")
                             continue;
