@@ -125,9 +125,11 @@ namespace FENLARIA.WMS7.DTO
 
             // A second CreateMap for the same source and destination pair as the map above
             // replaces it rather than adding to it, so the RECEIPT_STATUS_CODE and
-            // RECEIPT_TYPE_CODE members set there do not carry into this one. Keep all members for
+            // RECEIPT_TYPE_CODE members set there are declared again here. Keep all members for
             // one pair in a single map.
             CreateMap<v_receipt_list, VReceiptListQueryDTO>()
+                .ForMember(dto => dto.RECEIPT_STATUS_CODE, opt => opt.MapFrom(src => src.RECEIPT_STATUS_SC)) // change type map target is string
+                .ForMember(dto => dto.RECEIPT_TYPE_CODE, opt => opt.MapFrom(src => src.RECEIPT_TYPE_SC)) // change type map target is string
                 .ForMember(dto => dto.PT_STATUS_CODE, opt => opt.MapFrom(src => src.PT_STATUS_SC)) // change type map target is int
                 .ForMember(dto => dto.QC_STATUS_CODE, opt => opt.MapFrom(src => src.QC_STATUS_SC)) // change type map target is string
                 .ForMember(dto => dto.LOC_APPOINMENT_STATUS_CODE, opt => opt.MapFrom(src => src.LOC_APPOINMENT_STATUS_SC)); // change type map target is string
@@ -142,8 +144,10 @@ namespace FENLARIA.WMS7.DTO
                 .ForMember(dto => dto.RECEIPT_TYPE_CODE, opt => opt.MapFrom(src => src.RECEIPT_TYPE_SC)); // change type map target is string
 
             // This again registers v_receipt_list_grp_vendor to VReceiptListQueryDTO, so only the
-            // PT_STATUS_CODE member configured here applies to that pair.
+            // members configured here apply to that pair.
             CreateMap<v_receipt_list_grp_vendor, VReceiptListQueryDTO>()
+                .ForMember(dto => dto.RECEIPT_STATUS_CODE, opt => opt.MapFrom(src => src.RECEIPT_STATUS_SC)) // change type map target is string
+                .ForMember(dto => dto.RECEIPT_TYPE_CODE, opt => opt.MapFrom(src => src.RECEIPT_TYPE_SC)) // change type map target is string
                 .ForMember(dto => dto.PT_STATUS_CODE, opt => opt.MapFrom(src => src.PT_STATUS_SC)); // change type map target is int
 
             // A blank RECEIPT_STATUS_CODE, RECEIPT_TYPE_CODE or LOC_APPOINMENT_STATUS_CODE keeps
@@ -156,8 +160,7 @@ namespace FENLARIA.WMS7.DTO
                 .ForMember(dto => dto.RECEIPT_TYPE_SC, opt => opt.MapFrom(src => string.IsNullOrEmpty(src.RECEIPT_TYPE_CODE) ? src.RECEIPT_TYPE_SC : src.RECEIPT_TYPE_CODE)) // change type map target is string
                 .ForMember(dto => dto.PT_STATUS_SC, opt => opt.MapFrom(src => src.PT_STATUS_CODE > 0 ? src.PT_STATUS_CODE : Convert.ToInt32(src.PT_STATUS_SC))) // change type map target is int
                 .ForMember(dto => dto.VENDOR_ID, b => b.Condition(modelB => modelB.VENDOR_ID != null))// No Ignores when Source Value is null
-                .ForMember(dto => dto.LOC_APPOINMENT_STATUS_SC, opt => opt.MapFrom(src => string.IsNullOrEmpty(src.LOC_APPOINMENT_STATUS_CODE) ? src.LOC_APPOINMENT_STATUS_SC : src.LOC_APPOINMENT_STATUS_CODE)) // change type map target is int;
-                .ReverseMap();
+                .ForMember(dto => dto.LOC_APPOINMENT_STATUS_SC, opt => opt.MapFrom(src => string.IsNullOrEmpty(src.LOC_APPOINMENT_STATUS_CODE) ? src.LOC_APPOINMENT_STATUS_SC : src.LOC_APPOINMENT_STATUS_CODE)); // change type map target is int;
 
             // set VReceiptDetailListQueryDTO
             CreateMap<v_receipt_detail_list, VReceiptDetailListQueryDTO>()
