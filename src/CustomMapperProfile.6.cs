@@ -172,28 +172,32 @@ namespace FENLARIA.WMS7.DTO
 
             #region 库存查询
 
-            // The same source and destination pair is registered four times. Each later call adds
-            // a condition on one member.
-            CreateMap<VInventoryQueryDTO, lot_attribute>();
-            // When OWNER_ID on the source is null, the destination's OWNER_ID is not written. A
-            // mapped-into lot_attribute keeps its existing value.
+            // The source and destination pair is registered once here, so this map also carries
+            // the rowguid rule of the attribute conversion. When OWNER_ID on the source is null,
+            // the destination's OWNER_ID is not written. A mapped-into lot_attribute keeps its
+            // existing value.
             CreateMap<VInventoryQueryDTO, lot_attribute>()
-                .ForMember(b => b.OWNER_ID, s => s.Condition(modelB => modelB.OWNER_ID != null));
-            CreateMap<VInventoryQueryDTO, lot_attribute>()
-                .ForMember(b => b.SKU_ID, s => s.Condition(modelB => modelB.SKU_ID != null));
-            CreateMap<VInventoryQueryDTO, lot_attribute>()
+                .ForMember(dst => dst.rowguid, opt =>
+                {
+                    opt.MapFrom(src => src.lotatt_rowguid);
+                    opt.PreCondition(src => src != null && !string.IsNullOrEmpty(src.lotatt_rowguid));
+                })
+                .ForMember(b => b.OWNER_ID, s => s.Condition(modelB => modelB.OWNER_ID != null))
+                .ForMember(b => b.SKU_ID, s => s.Condition(modelB => modelB.SKU_ID != null))
                 .ForMember(b => b.RECEIPT_ID, s => s.Condition(modelB => modelB.RECEIPT_ID != null));
             #endregion
 
             #region 出库单明细
             // Same pattern as the inventory query: OWNER_ID, SKU_ID and RECEIPT_ID are each copied
             // only when the source value is not null.
-            CreateMap<v_shipping_detail_list, lot_attribute>();
             CreateMap<v_shipping_detail_list, lot_attribute>()
-                .ForMember(b => b.OWNER_ID, s => s.Condition(modelB => modelB.OWNER_ID != null));
-            CreateMap<v_shipping_detail_list, lot_attribute>()
-                .ForMember(b => b.SKU_ID, s => s.Condition(modelB => modelB.SKU_ID != null));
-            CreateMap<v_shipping_detail_list, lot_attribute>()
+                .ForMember(dst => dst.rowguid, opt =>
+                {
+                    opt.MapFrom(src => src.lotatt_rowguid);
+                    opt.PreCondition(src => src != null && !string.IsNullOrEmpty(src.lotatt_rowguid));
+                })
+                .ForMember(b => b.OWNER_ID, s => s.Condition(modelB => modelB.OWNER_ID != null))
+                .ForMember(b => b.SKU_ID, s => s.Condition(modelB => modelB.SKU_ID != null))
                 .ForMember(b => b.RECEIPT_ID, s => s.Condition(modelB => modelB.RECEIPT_ID != null));
             #endregion
 
@@ -226,12 +230,13 @@ namespace FENLARIA.WMS7.DTO
             // A null OWNER_ID, SKU_ID or RECEIPT_ID on the query DTO leaves the lot_attribute
             // member as it was.
             CreateMap<ShippingOrderDetailQueryDTO, lot_attribute>()
-                .ForMember(b => b.OWNER_ID, s => s.Condition(modelB => modelB.OWNER_ID != null));
-
-            CreateMap<ShippingOrderDetailQueryDTO, lot_attribute>()
-                .ForMember(b => b.SKU_ID, s => s.Condition(modelB => modelB.SKU_ID != null));
-
-            CreateMap<ShippingOrderDetailQueryDTO, lot_attribute>()
+                .ForMember(dst => dst.rowguid, opt =>
+                {
+                    opt.MapFrom(src => src.lotatt_rowguid);
+                    opt.PreCondition(src => src != null && !string.IsNullOrEmpty(src.lotatt_rowguid));
+                })
+                .ForMember(b => b.OWNER_ID, s => s.Condition(modelB => modelB.OWNER_ID != null))
+                .ForMember(b => b.SKU_ID, s => s.Condition(modelB => modelB.SKU_ID != null))
                 .ForMember(b => b.RECEIPT_ID, s => s.Condition(modelB => modelB.RECEIPT_ID != null));
 
             // This copies a history row onto another of the same type. The Receipt navigation is
