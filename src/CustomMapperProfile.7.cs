@@ -117,8 +117,8 @@ namespace FENLARIA.WMS7.DTO
 
             //vinventory_history
             CreateMap<receipt_detail_history, vinventory>()
-                .ForMember(o => o.ON_HAND_QTY, s => s.MapFrom(s => s.RECEIVED_QTY.GetValueOrDefault()));
-            CreateMap<receipt_detail_history, vinventory>()
+                .ForMember(dst => dst.lpn, opt => opt.MapFrom((src, dest) => src.lpn == null ? "LP" + src.receiptkey : src.lpn))
+                .ForMember(o => o.ON_HAND_QTY, s => s.MapFrom(s => s.RECEIVED_QTY.GetValueOrDefault()))
                 .ForMember(o => o.AVAILABLE_QTY, s => s.MapFrom(s => s.RECEIVED_QTY.GetValueOrDefault()));
 
             //shiporder
@@ -172,10 +172,7 @@ namespace FENLARIA.WMS7.DTO
 
             //InvPickMoveDetailQueryDTO
             CreateMap<v_inv_pick_move_detail, InvPickMoveDetailQueryDTO>()
-                .ForMember(o => o.MOVE_STATUS, s => s.MapFrom<int>(src => src.MOVE_STATUS_SC));
-
-            //InvPickMoveDetailQueryDTO
-            CreateMap<v_inv_pick_move_detail, InvPickMoveDetailQueryDTO>()
+                .ForMember(o => o.MOVE_STATUS, s => s.MapFrom<int>(src => src.MOVE_STATUS_SC))
                 .ForMember(o => o.EXECUTE_STATUS, s => s.MapFrom(s => s.EXECUTE_STATUS));
 
             //DeviceInterActiveTask
