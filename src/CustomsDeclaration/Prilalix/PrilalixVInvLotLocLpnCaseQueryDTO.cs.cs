@@ -63,7 +63,7 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.Prilalix
         [ConvertValue(typeof(IConvertSysCode), "InvWarningStatus")]
         public string INV_WARNING_STATUS { get; set; }
         /// <summary>
-        /// Computed on every read and has no setter, so any value sent by a caller is never kept.
+        /// Computed on every read and its setter ignores the value, so any value sent by a caller is never kept.
         /// Only 10 or 30 can come out of it.
         /// </summary>
         [DataMember]
@@ -86,6 +86,7 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.Prilalix
                 // is false. Missing expiry data therefore reads as normal.
                 return 10;
             }
+            set { }
         }
 
         /// <summary>
