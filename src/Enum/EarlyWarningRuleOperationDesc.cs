@@ -4,7 +4,7 @@ namespace FENLARIA.WMS7.DTO.Enum
 {
     /// <summary>
     /// Operation codes for early-warning rules and their run phases. Code values are matched as
-    /// strings, so two members with the same value cannot be told apart by value alone.
+    /// strings.
     /// </summary>
     public sealed class EarlyWarningRuleOperationDesc
     {
@@ -23,7 +23,7 @@ namespace FENLARIA.WMS7.DTO.Enum
         /// 创建通知
         /// </summary>
         [Description("创建通知")]
-        public const string CreateNotice = "CreateEarlyWarningRuleDetail";
+        public const string CreateNotice = "CreateEarlyWarningRuleNotice";
         /// <summary>
         /// 创建通知模板
         /// </summary>
