@@ -34,7 +34,7 @@ namespace FENLARIA.WMS7.DTO.Enum
         /// 转移单确认
         /// </summary>
         [Description("转移单确认")]
-        public const string InvTransferOrderConfirm = "CreateInvTransferDetail";
+        public const string InvTransferOrderConfirm = "InvTransferOrderConfirm";
         #endregion
         #region "删除转移明细"
         /// <summary>
