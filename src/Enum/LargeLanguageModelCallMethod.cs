@@ -4,6 +4,6 @@ namespace FENLARIA.WMS7.DTO.Enum {
     /// </summary>
     public enum LargeLanguageModelCallMethod {
         QuickSearch = 0,
-        TableField = 0
+        TableField = 1
     }
 }
