@@ -66,7 +66,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// </summary>
         [DataMember]
         [DTOQuery(IsHidden = true)]
-        public string PRIPRITY_SC { get { return PRIPRITY; } }
+        public string PRIPRITY_SC { get { return PRIPRITY; } set { } }
 
         [DataMember]
         [DTOQuery(IsHidden = true)]
@@ -145,7 +145,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// </summary>
         [DataMember]
         [DTOQuery(IsHidden = true)]
-        public string OWNER_ID_SC { get { return OWNER_ID; } }
+        public string OWNER_ID_SC { get { return OWNER_ID; } set { } }
 
         [DataMember]
         [DTOQuery(IsHidden = true)]
@@ -158,7 +158,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// </summary>
         [DataMember]
         [DTOQuery(IsHidden = true)]
-        public string PRIMARY_KEY { get { return SKU_ID + Guid.NewGuid().ToString("N"); } }
+        public string PRIMARY_KEY { get { return SKU_ID + Guid.NewGuid().ToString("N"); } set { } }
 
         [DataMember]
         [DTOQuery(IsHidden = true)]
