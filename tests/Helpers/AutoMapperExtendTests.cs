@@ -71,6 +71,26 @@ namespace FENLARIA.WMS7.DTO.Tests.Helpers
         }
 
         [Fact]
+        public void AppendExtendWithNullSetAppendsNullAsAnEmptyEntry()
+        {
+            var source = new AppendSource { LOC = "L1", QTY = "1" };
+
+            AutoMapper.AppendExtend(source, new AppendExtendRow { LOC = null, QTY = 2 }, "", true, null, ",");
+
+            Assert.Equal(new[] { "L1,", "1,2" }, new[] { source.LOC, source.QTY });
+        }
+
+        [Fact]
+        public void ExtendEXKeepsSourceValuesOverZeroAndEmptyOnes()
+        {
+            var source = new OrderRow { PRICE = 5m, NAME = "A" };
+
+            AutoMapper.ExtendEX(source, new OrderRow { PRICE = 0.00m, NAME = "", REMARK = "R" }, "");
+
+            Assert.Equal(new object[] { 5m, "A", "R" }, new object[] { source.PRICE, source.NAME, source.REMARK });
+        }
+
+        [Fact]
         public void AppendExtendThrowsForNonStringTarget()
         {
             Assert.Throws<BusinessException>(() => AutoMapper.AppendExtend(new AppendExtendRow(), new AppendSource { QTY = "1" }, "", false, null, ",", "QTY"));

@@ -26,6 +26,20 @@ namespace FENLARIA.WMS7.DTO.Tests.Mapping
         }
 
         [Fact]
+        public void EveryRuleOfAPairRegisteredInOnePlaceApplies()
+        {
+            var grouped = AutoMapperTool.Map<v_receipt_list_grp_vendor, VReceiptListQueryDTO>(new v_receipt_list_grp_vendor { RECEIPT_STATUS_SC = "20", RECEIPT_TYPE_SC = "PO", PT_STATUS_SC = "3" });
+            var receipt = AutoMapperTool.Map<v_receipt_list, VReceiptListQueryDTO>(new v_receipt_list { RECEIPT_STATUS_SC = 20, RECEIPT_TYPE_SC = "PO", PT_STATUS_SC = 3 });
+            var lot = AutoMapperTool.Map(new VInventoryQueryDTO { lotatt_rowguid = "G1", OWNER_ID = null, SKU_ID = null, RECEIPT_ID = "R2" }, new lot_attribute { OWNER_ID = "O1", SKU_ID = "S1" });
+            var stock = AutoMapperTool.Map<receipt_detail_history, vinventory>(new receipt_detail_history { RECEIVED_QTY = 5, receiptkey = "R100" });
+
+            Assert.Equal(new[] { "20", "PO", "20", "PO" }, new[] { grouped.RECEIPT_STATUS_CODE, grouped.RECEIPT_TYPE_CODE, receipt.RECEIPT_STATUS_CODE, receipt.RECEIPT_TYPE_CODE });
+            Assert.Equal(new[] { "G1", "O1", "S1", "R2" }, new[] { lot.rowguid, lot.OWNER_ID, lot.SKU_ID, lot.RECEIPT_ID });
+            Assert.Equal((5m, "LPR100"), (stock.ON_HAND_QTY, stock.lpn));
+            Assert.Equal("30", AutoMapperTool.Map<v_inv_pick_move_detail, InvPickMoveDetailQueryDTO>(new v_inv_pick_move_detail { MOVE_STATUS_SC = 30 }).MOVE_STATUS);
+        }
+
+        [Fact]
         public void GuidRowIdIsNewOnEveryMapping()
         {
             var row = new vinv_lot_loc_lpn_case { LOT = "L1", LOC = "A-01", LPN_ID = "N/A", CASE_ID = "N/A" };
