@@ -215,9 +215,8 @@ namespace FENLARIA.WMS7.DTO.Other
         public void FilterPicks(List<string> ids, List<shipping_pick_detail> picks, int pickStatus)
         {
             if (ids == null || ids.Count == 0) return;
-            // Reassigns only the local parameter, so the caller's list and the cached picks are
-            // left unchanged.
-            if (picks != null) picks = picks.Where(n => n.ORDER_STATUS_SC == pickStatus).ToList();
+            // The given picks with that status become the cached picks.
+            if (picks != null) this.picks = picks.Where(n => n.ORDER_STATUS_SC == pickStatus).ToList();
         }
 
         public virtual shipping_udf GetUdf()
@@ -255,8 +254,7 @@ namespace FENLARIA.WMS7.DTO.Other
         public shipping_process_list GetProcess()
         {
             var process = GetAllProcess();
-            // Throws if the order is not registered, because GetAllProcess then returns null.
-            if (process.Count == 0) return null;
+            if (process == null || process.Count == 0) return null;
             // The current step is the first one, in SEQ_NO order, that is not complete; null when
             // all are complete.
             return process.FirstOrDefault(n => n.PROCESS_STATUS != ProcessStatus.Complete);
@@ -281,13 +279,12 @@ namespace FENLARIA.WMS7.DTO.Other
 
         public List<shipping_stockup_detail> GetStockupDetails(Expression<Func<shipping_stockup_detail, bool>> exp)
         {
-            // Once the cache is filled, the expression filters the cached rows and the cache is
-            // left as is.
+            // The cache holds every stockup row of the order; the expression filters a copy.
             if (stockupDetails != null) return stockupDetails.AsQueryable().Where(exp).ToList();
             if (IsRegistered)
                 stockupDetails = repo.GetQueryableByQuery<shipping_stockup_detail>(n => n.SHIPPING_ORDER_ID == orderId)
-                    .Where(exp).ToList();
-            return stockupDetails;
+                    .ToList();
+            return stockupDetails?.AsQueryable().Where(exp).ToList();
         }
 
         public void AttachStockupDetails(List<shipping_stockup_detail> details)
@@ -308,9 +305,9 @@ namespace FENLARIA.WMS7.DTO.Other
         {
             var process = GetProcess(stepCode);
             if (process == null) return null;
-            // Last throws when no process precedes the given step, for example when stepCode is
-            // the first step.
-            return GetAllProcess().Last(n => n.SEQ_NO < process.SEQ_NO);
+            // Null when no process precedes the given step, for example when stepCode is the
+            // first step.
+            return GetAllProcess().LastOrDefault(n => n.SEQ_NO < process.SEQ_NO);
         }
 
         public shipping_process_list GetProcess(int stepCode)
@@ -410,8 +407,7 @@ namespace FENLARIA.WMS7.DTO.Other
                 details = query.ToList();
             }
 
-            // Throws when not registered and nothing is cached, because details is still null.
-            return details.FirstOrDefault(n => n.LINE_ID == lineId);
+            return details?.FirstOrDefault(n => n.LINE_ID == lineId);
         }
 
         public List<shipping_order_detail> GetDetails(Func<shipping_order_detail, bool> func)
@@ -450,9 +446,8 @@ namespace FENLARIA.WMS7.DTO.Other
         public shipping_detail_lot GetDetailLot(decimal lineId)
         {
             if (IsRegistered && detailLots == null) detailLots = GetDetailLots();
-            // Throws when not registered and nothing is cached. Only the first lot of a line is
-            // returned.
-            return detailLots.FirstOrDefault(n => n.LINE_ID == lineId);
+            // Only the first lot of a line is returned.
+            return detailLots?.FirstOrDefault(n => n.LINE_ID == lineId);
         }
 
         public void AttachDetailLots(List<shipping_detail_lot> detailLots)
@@ -485,8 +480,7 @@ namespace FENLARIA.WMS7.DTO.Other
         public shipping_detail_udf GetDetailUdf(decimal lineId)
         {
             if (IsRegistered && detailUdfs == null) detailUdfs = GetDetailUdfs();
-            // Throws when not registered and nothing is cached.
-            return detailUdfs.FirstOrDefault(n => n.LINE_ID == lineId);
+            return detailUdfs?.FirstOrDefault(n => n.LINE_ID == lineId);
         }
 
         public void AttachDetailUdfs(List<shipping_detail_udf> detailUdfs)
@@ -503,14 +497,14 @@ namespace FENLARIA.WMS7.DTO.Other
 
         public virtual List<shipping_order_detail> GetDetails(ICollection<decimal> lineIds)
         {
-            // Kept apart from details. After the first call, later calls can only narrow to lines
-            // loaded then; ids outside that first set are not fetched.
-            if (detailWithLineIds != null) return detailWithLineIds.Where(n => lineIds.Contains(n.LINE_ID)).ToList();
+            // Kept apart from details. Cached lines answer when all asked ids are among them;
+            // otherwise the asked lines are fetched again.
+            if (detailWithLineIds != null && lineIds.All(id => detailWithLineIds.Any(n => n.LINE_ID == id))) return detailWithLineIds.Where(n => lineIds.Contains(n.LINE_ID)).ToList();
             if (IsRegistered)
                 detailWithLineIds =
                     repo.GetByQuery<shipping_order_detail>(n =>
                         n.SHIPPING_ORDER_ID == orderId && lineIds.Contains(n.LINE_ID));
-            // The first call returns the full loaded list rather than a filtered copy.
+            // A call that queries returns the loaded list rather than a filtered copy.
             return detailWithLineIds;
         }
 
@@ -520,8 +514,8 @@ namespace FENLARIA.WMS7.DTO.Other
             if (preAllocateDetails != null) return preAllocateDetails.AsQueryable().Where(exp).ToList();
             if (IsRegistered)
                 preAllocateDetails = repo.GetQueryableByQuery<shipping_preallocate_detail>(n => n.SHIPPING_ORDER_ID == orderId)
-                    .Where(exp).ToList();
-            return preAllocateDetails;
+                    .ToList();
+            return preAllocateDetails?.AsQueryable().Where(exp).ToList();
         }
 
         public List<shipping_pick_detail> GetPicks(Expression<Func<shipping_pick_detail, bool>> exp)
@@ -529,8 +523,8 @@ namespace FENLARIA.WMS7.DTO.Other
             if (picks != null) return picks.AsQueryable().Where(exp).ToList();
             if (IsRegistered)
                 picks = repo.GetQueryableByQuery<shipping_pick_detail>(n => n.SHIPPING_ORDER_ID == orderId)
-                    .Where(exp).ToList();
-            return picks;
+                    .ToList();
+            return picks?.AsQueryable().Where(exp).ToList();
         }
 
         public virtual List<shipping_pick_detail> GetPicks()
@@ -863,12 +857,10 @@ namespace FENLARIA.WMS7.DTO.Other
         {
             if (picks == null || picks.Count == 0) return;
 
-            // Tests the cached lotAttrs field, not the lots argument; the loaded rows go into the
-            // cache and lots is not used.
-            if (lotAttrs != null)
+            if (lots != null)
             {
                 var lotIds = picks.Select(n => n.LOT).Distinct().ToList();
-                lotAttrs.AddRange(repo.GetByQuery<lot_attribute>(n => lotIds.Contains(n.LOT)));
+                lots.AddRange(repo.GetByQuery<lot_attribute>(n => lotIds.Contains(n.LOT)));
             }
         }
 
@@ -935,8 +927,8 @@ namespace FENLARIA.WMS7.DTO.Other
             if (historys != null) return historys.AsQueryable().Where(exp).ToList();
             if (IsRegistered)
                 historys = repo.GetQueryableByQuery<shipping_detail_history>(n => n.SHIPPING_ORDER_ID == orderId)
-                    .Where(exp).ToList();
-            return historys;
+                    .ToList();
+            return historys?.AsQueryable().Where(exp).ToList();
         }
 
         public List<shipping_detail_history> GetAllShippingHistoryDetails()
@@ -1011,7 +1003,7 @@ namespace FENLARIA.WMS7.DTO.Other
                 vdetails = query.ToList();
             }
 
-            return vdetails.FirstOrDefault(n => n.LINE_ID == lineId);
+            return vdetails?.FirstOrDefault(n => n.LINE_ID == lineId);
         }
 
         public void SetDTOData(ShippingOrderEditDTO orderDTO = null)

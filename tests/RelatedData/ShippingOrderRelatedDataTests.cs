@@ -73,6 +73,54 @@ namespace FENLARIA.WMS7.DTO.Tests.RelatedData
         }
 
         [Fact]
+        public void FilteredGettersLeaveEveryRowOfTheOrderCached()
+        {
+            var db = new TestDb(Detail("SO1", 1), Detail("SO1", 2),
+                new shipping_pick_detail { PICK_ID = "P1", SHIPPING_ORDER_ID = "SO1", ORDER_STATUS_SC = 10 },
+                new shipping_pick_detail { PICK_ID = "P2", SHIPPING_ORDER_ID = "SO1", ORDER_STATUS_SC = 20 },
+                new shipping_stockup_detail { rowguid = "s1", SHIPPING_ORDER_ID = "SO1", LINE_ID = 1 },
+                new shipping_stockup_detail { rowguid = "s2", SHIPPING_ORDER_ID = "SO1", LINE_ID = 2 },
+                new shipping_preallocate_detail { rowguid = "a1", SHIPPING_ORDER_ID = "SO1", PREALLOCATED_STATUS_SC = "10" },
+                new shipping_preallocate_detail { rowguid = "a2", SHIPPING_ORDER_ID = "SO1", PREALLOCATED_STATUS_SC = "20" },
+                new shipping_detail_history { SHIPPING_HISTORY_ID = "h1", SHIPPING_ORDER_ID = "SO1", ORDER_STATUS_SC = "10" },
+                new shipping_detail_history { SHIPPING_HISTORY_ID = "h2", SHIPPING_ORDER_ID = "SO1", ORDER_STATUS_SC = "20" });
+            var data = new ShippingOrderRelatedData(db.Repo);
+            data.Register("SO1");
+
+            Assert.Equal("P1", data.GetPicks(n => n.ORDER_STATUS_SC == 10).Single().PICK_ID);
+            Assert.Equal(2, data.GetPicks().Count);
+            Assert.Equal("s1", data.GetStockupDetails(n => n.LINE_ID == 1).Single().rowguid);
+            Assert.Equal(2, data.GetStockupDetails().Count);
+            Assert.Equal("a1", data.GetPreAllocateDetails(n => n.PREALLOCATED_STATUS_SC == "10").Single().rowguid);
+            Assert.Equal("a2", data.GetPreAllocateDetails(n => n.PREALLOCATED_STATUS_SC == "20").Single().rowguid);
+            Assert.Equal("h1", data.GetShippingHistoryDetails(n => n.ORDER_STATUS_SC == "10").Single().SHIPPING_HISTORY_ID);
+            Assert.Equal(2, data.GetShippingHistoryDetails().Count);
+            Assert.Equal(1m, data.GetDetails(new[] { 1m }).Single().LINE_ID);
+            Assert.Equal(2m, data.GetDetails(new[] { 2m }).Single().LINE_ID);
+
+            data.FilterPicks(new List<string> { "P2" }, data.GetPicks(), 20);
+            Assert.Equal("P2", data.GetPicks().Single().PICK_ID);
+        }
+
+        [Fact]
+        public void WithoutARegisteredOrderOrAnEarlierStepTheGettersAnswerNull()
+        {
+            var db = new TestDb(new shipping_process_list { ORDER_ID = "SO1", EXECUTE_OPSTEP_SC = 10, SEQ_NO = 1 },
+                new shipping_process_list { ORDER_ID = "SO1", EXECUTE_OPSTEP_SC = 20, SEQ_NO = 2 });
+            var data = new ShippingOrderRelatedData(db.Repo);
+
+            Assert.Null(data.GetProcess());
+            Assert.Null(data.GetDetail(1));
+            Assert.Null(data.GetDetailLot(1));
+            Assert.Null(data.GetDetailUdf(1));
+            Assert.Null(data.GetVDetail(1));
+
+            data.Register("SO1");
+            Assert.Equal(10, data.GetPreviousProcess(20).EXECUTE_OPSTEP_SC);
+            Assert.Null(data.GetPreviousProcess(10));
+        }
+
+        [Fact]
         public void AttachMergesByLineIdAndSetDataReplacesEveryCache()
         {
             var db = new TestDb(new shipping_order { SHIPPING_ORDER_ID = "SO1" }, Detail("SO1", 1));
@@ -106,6 +154,10 @@ namespace FENLARIA.WMS7.DTO.Tests.RelatedData
 
             Assert.Equal(new[] { "SO1:1", "SO2:2" }, details.Select(n => n.SHIPPING_ORDER_ID + ":" + n.LINE_ID).OrderBy(n => n));
             Assert.Equal("L1", lots.Single().LOT);
+
+            var pickLots = new List<lot_attribute>();
+            new ShippingOrderRelatedData(db.Repo).Fill(picks.ToList(), pickLots);
+            Assert.Equal("L1", pickLots.Single().LOT);
         }
 
         [Fact]
