@@ -30,6 +30,7 @@ namespace FENLARIA.WMS7.DTO.Other
         private List<receipt_process_list> allOrderProcess;
         protected List<receipt_detail_lot> detailLots;
         private List<receipt_detail_udf> detailUdfs;
+        private List<receipt_detail_udf> detailUdfWithLineIds;
         protected List<receipt_detail> details;
         protected List<receipt_detail> includevFilterDetails;
         private List<receipt_detail> detailWithLineIds;
@@ -214,6 +215,7 @@ namespace FENLARIA.WMS7.DTO.Other
             details = null;
             detailWithLineIds = null;
             detailLotWithLineIds = null;
+            detailUdfWithLineIds = null;
             parter = null;
             transport = null;
             udf = null;
@@ -302,9 +304,8 @@ namespace FENLARIA.WMS7.DTO.Other
         public receipt_process_list GetProcess(int stepCode)
         {
             var processList = GetAllProcess();
-            // GetAllProcess returns null when nothing is registered, and that case falls through
-            // to this check only if the list is non-null.
-            if (processList.Count == 0) return null;
+            // GetAllProcess returns null when nothing is registered.
+            if (processList == null || processList.Count == 0) return null;
             return processList.FirstOrDefault(n => n.EXECUTE_RPSTEP_SC == stepCode);
         }
 
@@ -340,18 +341,20 @@ namespace FENLARIA.WMS7.DTO.Other
         public receipt_detail_lot GetDetailLot(decimal lineId)
         {
             receipt_detail_lot rdlot = null;
-            // The cache is checked first. A miss falls through to a query instead of meaning the
+            // The caches are checked first. A miss falls through to a query instead of meaning the
             // line does not exist.
             if (detailLots != null)
             {
                 rdlot = detailLots.FirstOrDefault(n => n.LINE_ID == lineId);
                 if (rdlot != null) return rdlot;
             }
+            rdlot = detailLotWithLineIds?.FirstOrDefault(n => n.LINE_ID == lineId);
+            if (rdlot != null) return rdlot;
             if (IsRegistered)
             {
                 // With a SKU or detail filter, the filtered full lot set is loaded and searched.
-                // Without one, only the single row is fetched and appended, so detailLots can hold
-                // a partial set.
+                // Without one, only the single row is fetched and appended to the line-id cache,
+                // so detailLots holds only full sets.
                 if (!string.IsNullOrEmpty(SkuId) || detailFilter != null)
                 {
                     rdlot = GetDetailLots().FirstOrDefault(n => n.LINE_ID == lineId);
@@ -359,14 +362,14 @@ namespace FENLARIA.WMS7.DTO.Other
                 {
                     // Creates an empty list so the single-row lookups below can accumulate into
                     // it.
-                    if (detailLots == null)
+                    if (detailLotWithLineIds == null)
                     {
-                        detailLots = new List<receipt_detail_lot>();
+                        detailLotWithLineIds = new List<receipt_detail_lot>();
                     }
                     rdlot = repo.Get<receipt_detail_lot>(n => n.RECEIPT_ID == orderId && n.LINE_ID == lineId);
                     if(rdlot != null)
                     {
-                        detailLots.Add(rdlot);
+                        detailLotWithLineIds.Add(rdlot);
                     }
                 }                
             }
@@ -391,23 +394,25 @@ namespace FENLARIA.WMS7.DTO.Other
         public receipt_detail_udf GetDetailUdf(decimal lineId)
         {
             receipt_detail_udf rdlot = null;
-            // Same partial-cache scheme as GetDetailLot: single rows are fetched on a miss and
-            // appended.
+            // Same scheme as GetDetailLot: single rows are fetched on a miss and appended to the
+            // line-id cache.
             if (detailUdfs != null)
             {
                 rdlot = detailUdfs.FirstOrDefault(n => n.LINE_ID == lineId);
                 if (rdlot != null) return rdlot;
             }
+            rdlot = detailUdfWithLineIds?.FirstOrDefault(n => n.LINE_ID == lineId);
+            if (rdlot != null) return rdlot;
             if (IsRegistered)
             {
-                if (detailUdfs == null)
+                if (detailUdfWithLineIds == null)
                 {
-                    detailUdfs = new List<receipt_detail_udf>();
+                    detailUdfWithLineIds = new List<receipt_detail_udf>();
                 }
                 rdlot = repo.Get<receipt_detail_udf>(n => n.RECEIPT_ID == orderId && n.LINE_ID == lineId);
                 if (rdlot != null)
                 {
-                    detailUdfs.Add(rdlot);
+                    detailUdfWithLineIds.Add(rdlot);
                 }
             }
             return rdlot;
@@ -442,9 +447,8 @@ namespace FENLARIA.WMS7.DTO.Other
         /// <returns></returns>
         public receipt_detail GetDetail(decimal lineId)
         {
-            // Shares the cache of GetDetails(lineIds), so it can only find lines that were in the
-            // first set loaded there.
-            return GetDetails(new[] { lineId }).FirstOrDefault();
+            // Shares the cache of GetDetails(lineIds), which is null when nothing is registered.
+            return GetDetails(new[] { lineId })?.FirstOrDefault();
         }
 
         /// <summary>
@@ -673,9 +677,9 @@ namespace FENLARIA.WMS7.DTO.Other
         /// <returns></returns>
         public virtual List<receipt_detail> GetDetails(ICollection<decimal> lineIds)
         {
-            // The first call's rows become the cache. Later calls only filter within them, so
-            // lines outside the first id set come back missing.
-            if (detailWithLineIds != null) return detailWithLineIds.Where(n => lineIds.Contains(n.LINE_ID)).ToList();
+            // Cached rows answer when all asked lines are among them; otherwise the asked lines are
+            // fetched again and become the cache.
+            if (detailWithLineIds != null && lineIds.All(id => detailWithLineIds.Any(n => n.LINE_ID == id))) return detailWithLineIds.Where(n => lineIds.Contains(n.LINE_ID)).ToList();
             if (IsRegistered)
             {
                 detailWithLineIds = repo.GetByQuery<receipt_detail>(n => n.RECEIPT_ID == orderId && lineIds.Contains(n.LINE_ID));
@@ -689,9 +693,9 @@ namespace FENLARIA.WMS7.DTO.Other
         /// <returns></returns>
         public virtual List<receipt_detail_lot> GetDetailLots(ICollection<decimal> lineIds)
         {
-            // Uses the same first-load-wins caching as GetDetails(lineIds), but with its own field
-            // separate from detailLots.
-            if (detailLotWithLineIds != null) return detailLotWithLineIds.Where(n => lineIds.Contains(n.LINE_ID)).ToList();
+            // Uses the same caching as GetDetails(lineIds), with its own field separate from
+            // detailLots.
+            if (detailLotWithLineIds != null && lineIds.All(id => detailLotWithLineIds.Any(n => n.LINE_ID == id))) return detailLotWithLineIds.Where(n => lineIds.Contains(n.LINE_ID)).ToList();
             if (IsRegistered)
             {
                 detailLotWithLineIds = repo.GetByQuery<receipt_detail_lot>(n => n.RECEIPT_ID == orderId && lineIds.Contains(n.LINE_ID));
@@ -723,14 +727,14 @@ namespace FENLARIA.WMS7.DTO.Other
         /// <returns></returns>
         public  List<receipt_detail_udf> GetDetailUdfs(ICollection<decimal> lineIds)
         {
-            // This shares detailUdfs with GetDetailUdf and GetDetailUdfs(), so whichever loads
-            // first decides what is available.
-            if (detailUdfs != null) return detailUdfs.Where(n => lineIds.Contains(n.LINE_ID)).ToList();
+            // Uses the same caching as GetDetails(lineIds), with the line-id cache that GetDetailUdf
+            // shares.
+            if (detailUdfWithLineIds != null && lineIds.All(id => detailUdfWithLineIds.Any(n => n.LINE_ID == id))) return detailUdfWithLineIds.Where(n => lineIds.Contains(n.LINE_ID)).ToList();
             if (IsRegistered)
             {
-                detailUdfs = repo.GetByQuery<receipt_detail_udf>(n => n.RECEIPT_ID == orderId && lineIds.Contains(n.LINE_ID));
+                detailUdfWithLineIds = repo.GetByQuery<receipt_detail_udf>(n => n.RECEIPT_ID == orderId && lineIds.Contains(n.LINE_ID));
             }
-            return detailUdfs;
+            return detailUdfWithLineIds;
         }
 
         /// <summary>
@@ -773,14 +777,13 @@ namespace FENLARIA.WMS7.DTO.Other
         /// <returns></returns>
         public List<putaway_detail> GetPutawayDetails(ICollection<decimal> ptLineIds)
         {
-            // Shares putawayDetails with the unfiltered overload. Results from either one serve
-            // later calls of both.
+            // Shares putawayDetails, every putaway row of the receipt, with the unfiltered overload.
             if (putawayDetails != null) return putawayDetails.Where(n => ptLineIds.Contains(n.LINE_ID)).ToList();
             if (IsRegistered)
             {
-                putawayDetails = repo.GetByQuery<putaway_detail>(n => n.RECEIPT_ID == orderId && ptLineIds.Contains(n.LINE_ID));
+                putawayDetails = repo.GetByQuery<putaway_detail>(n => n.RECEIPT_ID == orderId);
             }
-            return putawayDetails;
+            return putawayDetails?.Where(n => ptLineIds.Contains(n.LINE_ID)).ToList();
         }
 
         /// <summary>
@@ -827,9 +830,9 @@ namespace FENLARIA.WMS7.DTO.Other
             if (putawayTaskDetails != null) return putawayTaskDetails.Where(n => ptLineIds.Contains(n.PT_LINE_ID)).ToList();
             if (IsRegistered)
             {
-                putawayTaskDetails = repo.GetByQuery<putaway_task_detail>(n => n.RECEIPT_ID == orderId && ptLineIds.Contains(n.PT_LINE_ID));
+                putawayTaskDetails = repo.GetByQuery<putaway_task_detail>(n => n.RECEIPT_ID == orderId);
             }
-            return putawayTaskDetails;
+            return putawayTaskDetails?.Where(n => ptLineIds.Contains(n.PT_LINE_ID)).ToList();
         }
         /// <summary>
         /// 缓存附加上架任务明细
@@ -845,14 +848,13 @@ namespace FENLARIA.WMS7.DTO.Other
         /// <returns></returns>
         public List<receipt_detail_history> GetRDHs(params string[] guids)
         {
-            // Shares rdhs with the other GetRDHs overloads, so the first query's rows limit what
-            // later guid lookups can find.
+            // Shares rdhs, every history row of the receipt, with the other GetRDHs overloads.
             if (rdhs != null) return rdhs.Where(n => guids.Contains(n.GUID)).ToList();
             if (IsRegistered)
             {
-                rdhs = repo.GetByQuery<receipt_detail_history>(n => n.RECEIPT_ID == orderId && guids.Contains(n.GUID));
+                rdhs = repo.GetByQuery<receipt_detail_history>(n => n.RECEIPT_ID == orderId);
             }
-            return rdhs ?? new List<receipt_detail_history>();
+            return rdhs?.Where(n => guids.Contains(n.GUID)).ToList() ?? new List<receipt_detail_history>();
         }
         /// <summary>
         /// 获取订单明细历史纪录
@@ -865,11 +867,10 @@ namespace FENLARIA.WMS7.DTO.Other
             if (rdhs != null) return rdhs.AsQueryable().Where(expression).ToList();
             if (IsRegistered)
             {
-                // Only rows matching the first expression are cached. Later calls with a wider
-                // expression see only those rows.
-                rdhs = repo.GetQueryableByQuery<receipt_detail_history>(x => x.RECEIPT_ID == OrderId).Where(expression).ToList();
+                // Every history row of the receipt is cached, and the expression filters a copy.
+                rdhs = repo.GetQueryableByQuery<receipt_detail_history>(x => x.RECEIPT_ID == OrderId).ToList();
             }
-            return rdhs ?? new List<receipt_detail_history>();
+            return rdhs?.AsQueryable().Where(expression).ToList() ?? new List<receipt_detail_history>();
         }
 
         /// <summary>
@@ -891,9 +892,9 @@ namespace FENLARIA.WMS7.DTO.Other
             if (rdls != null) return rdls.Where(n => lineIds.Contains(n.LINE_ID)).ToList();
             if (IsRegistered)
             {
-                rdls = repo.GetByQuery<receipt_detail_lpn>(n => n.RECEIPT_ID == orderId && lineIds.Contains(n.LINE_ID));
+                rdls = GetRDLs();
             }
-            return rdls ?? new List<receipt_detail_lpn>();
+            return rdls?.Where(n => lineIds.Contains(n.LINE_ID)).ToList() ?? new List<receipt_detail_lpn>();
         }
         /// <summary>
         /// 获取订单LPN明细
@@ -905,9 +906,9 @@ namespace FENLARIA.WMS7.DTO.Other
             if (rdls != null) return rdls.AsQueryable().Where(expression).ToList();
             if (IsRegistered)
             {
-                rdls = repo.GetQueryableByQuery<receipt_detail_lpn>(x => x.RECEIPT_ID == OrderId).Where(expression).ToList();
+                rdls = GetRDLs();
             }
-            return rdls ?? new List<receipt_detail_lpn>();
+            return rdls?.AsQueryable().Where(expression).ToList() ?? new List<receipt_detail_lpn>();
         }
         /// <summary>
         /// 获取订单LPN序列号明细历史
@@ -921,9 +922,9 @@ namespace FENLARIA.WMS7.DTO.Other
             if (rsdhs != null) return rsdhs.AsQueryable().Where(expression).ToList();
             if (IsRegistered)
             {
-                rsdhs = repo.GetQueryableByQuery<receipt_serial_detail_history>(x => x.RECEIPT_ID == OrderId,isNoTracking).Where(expression).ToList();
+                rsdhs = repo.GetQueryableByQuery<receipt_serial_detail_history>(x => x.RECEIPT_ID == OrderId,isNoTracking).ToList();
             }
-            return rsdhs ?? new List<receipt_serial_detail_history>();
+            return rsdhs?.AsQueryable().Where(expression).ToList() ?? new List<receipt_serial_detail_history>();
         }
         /// <summary>
         /// 获取订单LPN序列号明细
@@ -935,14 +936,13 @@ namespace FENLARIA.WMS7.DTO.Other
             if (rsds != null) return rsds.AsQueryable().Where(expression).ToList();
             if (IsRegistered)
             {
-                rsds = repo.GetQueryableByQuery<receipt_serial_detail>(x => x.RECEIPT_ID == OrderId).Where(expression).ToList();
+                rsds = GetRSDs();
             }
-            return rsds ?? new List<receipt_serial_detail>();
+            return rsds?.AsQueryable().Where(expression).ToList() ?? new List<receipt_serial_detail>();
         }
 
         /// <summary>
-        /// Shares rsds with GetRSDs(expression). The serial filter applies only if this overload
-        /// loads first.
+        /// Shares rsds with GetRSDs(expression), which loads through this overload.
         /// </summary>
         public List<receipt_serial_detail> GetRSDs()
         {
@@ -992,14 +992,14 @@ namespace FENLARIA.WMS7.DTO.Other
         /// <returns></returns>
         public List<qc_detail> GetQcDetail(Expression<Func<qc_detail, bool>> expression)
         {
-            // On a cache hit the expression is not applied. The list from the first load or
-            // SetQcDetails is returned as is.
-            if (qcDetails != null) return qcDetails;
+            // The cache holds every qc row of the receipt, or the list from SetQcDetails; the
+            // expression filters a copy.
+            if (qcDetails != null) return qcDetails.AsQueryable().Where(expression).ToList();
             if (IsRegistered)
             {
-                qcDetails = repo.GetQueryableByQuery<qc_detail>(x => x.RECEIPT_ID == OrderId).Where(expression).ToList();
+                qcDetails = repo.GetQueryableByQuery<qc_detail>(x => x.RECEIPT_ID == OrderId).ToList();
             }
-            return qcDetails;
+            return qcDetails?.AsQueryable().Where(expression).ToList();
         }
 
         public void SetQcDetails(List<qc_detail> qcDetails)
@@ -1019,13 +1019,13 @@ namespace FENLARIA.WMS7.DTO.Other
         /// <returns></returns>
         public List<qc_detail_history> GetQcDetailHistory(Expression<Func<qc_detail_history, bool>> expression)
         {
-            // Like GetQcDetail, a cached list is returned without the expression.
-            if (qcDetailsHistorys != null) return qcDetailsHistorys;
+            // Cached and filtered like GetQcDetail.
+            if (qcDetailsHistorys != null) return qcDetailsHistorys.AsQueryable().Where(expression).ToList();
             if (IsRegistered)
             {
-                qcDetailsHistorys = repo.GetQueryableByQuery<qc_detail_history>(x => x.RECEIPT_ID == OrderId).Where(expression).ToList();
+                qcDetailsHistorys = repo.GetQueryableByQuery<qc_detail_history>(x => x.RECEIPT_ID == OrderId).ToList();
             }
-            return qcDetailsHistorys;
+            return qcDetailsHistorys?.AsQueryable().Where(expression).ToList();
         }
 
         /// <summary>
@@ -1126,9 +1126,9 @@ namespace FENLARIA.WMS7.DTO.Other
             if (signDetail != null) return signDetail.Where(n => guids.Contains(n.RECEIPT_HISTORY_GUID)).ToList();
             if (IsRegistered)
             {
-                this.signDetail = repo.GetByQuery<receipt_sign_detail>(n => n.RECEIPT_ID == orderId && guids.Contains(n.RECEIPT_HISTORY_GUID));
+                this.signDetail = repo.GetByQuery<receipt_sign_detail>(n => n.RECEIPT_ID == orderId);
             }
-            return signDetail ?? new List<receipt_sign_detail>();
+            return signDetail?.Where(n => guids.Contains(n.RECEIPT_HISTORY_GUID)).ToList() ?? new List<receipt_sign_detail>();
         }
 
         public void SetVDetailFilter(QueryModel vdetailFilter)

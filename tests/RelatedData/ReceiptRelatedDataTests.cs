@@ -91,6 +91,66 @@ namespace FENLARIA.WMS7.DTO.Tests.RelatedData
         }
 
         [Fact]
+        public void LineAndSubsetGettersLeaveEveryRowOfTheReceiptCached()
+        {
+            var db = new TestDb(Detail("R1", 1), Detail("R1", 2),
+                new receipt_detail_lot { RECEIPT_ID = "R1", LINE_ID = 1 }, new receipt_detail_lot { RECEIPT_ID = "R1", LINE_ID = 2 },
+                new receipt_detail_udf { RECEIPT_ID = "R1", LINE_ID = 1 }, new receipt_detail_udf { RECEIPT_ID = "R1", LINE_ID = 2 },
+                new putaway_detail { rowguid = "p1", RECEIPT_ID = "R1", LINE_ID = 1 }, new putaway_detail { rowguid = "p2", RECEIPT_ID = "R1", LINE_ID = 2 },
+                new putaway_task_detail { rowguid = "t1", RECEIPT_ID = "R1", PT_LINE_ID = 1 }, new putaway_task_detail { rowguid = "t2", RECEIPT_ID = "R1", PT_LINE_ID = 2 },
+                new receipt_detail_history { rowguid = "h1", GUID = "g1", RECEIPT_ID = "R1" }, new receipt_detail_history { rowguid = "h2", GUID = "g2", RECEIPT_ID = "R1" },
+                new receipt_sign_detail { rowguid = "n1", RECEIPT_HISTORY_GUID = "g1", RECEIPT_ID = "R1" }, new receipt_sign_detail { rowguid = "n2", RECEIPT_HISTORY_GUID = "g2", RECEIPT_ID = "R1" },
+                new receipt_detail_lpn { rowguid = "l1", RECEIPT_ID = "R1", LINE_ID = "1" }, new receipt_detail_lpn { rowguid = "l2", RECEIPT_ID = "R1", LINE_ID = "2" },
+                new receipt_serial_detail { rowguid = "s1", RECEIPT_ID = "R1" }, new receipt_serial_detail { rowguid = "s2", RECEIPT_ID = "R1" },
+                new receipt_serial_detail_history { rowguid = "sh1", RECEIPT_ID = "R1" }, new receipt_serial_detail_history { rowguid = "sh2", RECEIPT_ID = "R1" },
+                new qc_detail { rowguid = "q1", RECEIPT_ID = "R1", LINE_ID = 1 }, new qc_detail { rowguid = "q2", RECEIPT_ID = "R1", LINE_ID = 2 },
+                new qc_detail_history { rowguid = "qh1", RECEIPT_ID = "R1", LINE_ID = 1 }, new qc_detail_history { rowguid = "qh2", RECEIPT_ID = "R1", LINE_ID = 2 });
+            var data = new ReceiptRelatedData(db.Repo);
+            var other = new ReceiptRelatedData(db.Repo);
+            data.Register("R1");
+            other.Register("R1");
+
+            Assert.Equal(new[] { 1m, 2m }, new[] { data.GetDetail(1).LINE_ID, data.GetDetail(2).LINE_ID });
+            Assert.Equal(1m, data.GetDetailLot(1).LINE_ID);
+            Assert.Equal(2m, data.GetDetailLots(new[] { 2m }).Single().LINE_ID);
+            Assert.Equal(2, data.GetDetailLots().Count);
+            Assert.Equal(1m, data.GetDetailUdf(1).LINE_ID);
+            Assert.Equal(2m, data.GetDetailUdfs(new[] { 2m }).Single().LINE_ID);
+            Assert.Equal(2, data.GetDetailUdfs().Count);
+            Assert.Equal("p1", data.GetPutawayDetails(new[] { 1m }).Single().rowguid);
+            Assert.Equal(2, data.GetPutawayDetails().Count);
+            Assert.Equal("t1", data.GetPutawayTaskDetails(new[] { 1m }).Single().rowguid);
+            Assert.Equal(2, data.GetPutawayTaskDetails().Count);
+            Assert.Equal("h1", data.GetRDHs("g1").Single().rowguid);
+            Assert.Equal(2, data.GetRDHs().Count);
+            Assert.Equal("h2", other.GetRDHs(n => n.GUID == "g2").Single().rowguid);
+            Assert.Equal(2, other.GetRDHs().Count);
+            Assert.Equal("n1", data.GetReceiptSign("g1").Single().rowguid);
+            Assert.Equal("n2", data.GetReceiptSign("g2").Single().rowguid);
+            Assert.Equal("l1", data.GetRDLs(new List<string> { "1" }).Single().rowguid);
+            Assert.Equal(2, data.GetRDLs().Count);
+            Assert.Equal("l2", other.GetRDLs(n => n.LINE_ID == "2").Single().rowguid);
+            Assert.Equal(2, other.GetRDLs().Count);
+            Assert.Equal("s1", data.GetRSDs(n => n.rowguid == "s1").Single().rowguid);
+            Assert.Equal(2, data.GetRSDs().Count);
+            Assert.Equal("sh1", data.GetRSDHs(n => n.rowguid == "sh1").Single().rowguid);
+            Assert.Equal("sh2", data.GetRSDHs(n => n.rowguid == "sh2").Single().rowguid);
+            Assert.Equal("q1", data.GetQcDetail(n => n.LINE_ID == 1).Single().rowguid);
+            Assert.Equal("q2", data.GetQcDetail(n => n.LINE_ID == 2).Single().rowguid);
+            Assert.Equal("qh1", data.GetQcDetailHistory(n => n.LINE_ID == 1).Single().rowguid);
+            Assert.Equal("qh2", data.GetQcDetailHistory(n => n.LINE_ID == 2).Single().rowguid);
+        }
+
+        [Fact]
+        public void WithoutARegisteredReceiptTheLineGettersAnswerNull()
+        {
+            var data = new ReceiptRelatedData(new TestDb().Repo);
+
+            Assert.Null(data.GetProcess(10));
+            Assert.Null(data.GetDetail(1));
+        }
+
+        [Fact]
         public void AttachMergesByLineIdAndSetDataTakesOnlyTheRegisteredReceipt()
         {
             var db = new TestDb(new receipt { RECEIPT_ID = "R1" }, Detail("R1", 1));
