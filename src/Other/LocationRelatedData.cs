@@ -496,14 +496,14 @@ namespace FENLARIA.WMS7.DTO.Other
             // passages.
             var nonregisteredlocs = locs.Where(w => !passages.Keys.Contains(w)).ToList();
             RegisterIds(nonregisteredlocs);
-            // GetLocations indexes locs directly and throws for any code that RegisterIds could
-            // not find in the database.
-            var locPassageIds = GetLocations(nonregisteredlocs).Select(s => new { LOC = s.LOC, PASSAGE = s.PASSAGE }).Distinct().ToList();
+            // Only codes that RegisterIds found in the database are looked up; the others map to
+            // null below.
+            var locPassageIds = GetLocations(nonregisteredlocs.Where(w => this.locs.ContainsKey(IsIgoneCase ? w.ToUpper() : w)).ToList()).Select(s => new { LOC = s.LOC, PASSAGE = s.PASSAGE }).Distinct().ToList();
             var passageIds = locPassageIds.Select(s => s.PASSAGE).Distinct().ToList();
             var passageDatas = repo.GetByQuery<passage>(q => passageIds.Contains((decimal?)q.PASSAGE_ID));
-            // Each code maps to the passage of its location; a location with no passage, or a
-            // passage id with no row, maps to null.
-            nonregisteredlocs.ForEach(f => passages.Add(f, passageDatas.FirstOrDefault(f2 => f2.PASSAGE_ID == locPassageIds.First(f1 => string.Equals(f1.LOC, f, IsIgoneCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal)).PASSAGE)));
+            // Each code maps to the passage of its location; a missing location, a location with
+            // no passage, or a passage id with no row, maps to null.
+            nonregisteredlocs.ForEach(f => passages.Add(f, passageDatas.FirstOrDefault(f2 => f2.PASSAGE_ID == locPassageIds.FirstOrDefault(f1 => string.Equals(f1.LOC, f, IsIgoneCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal))?.PASSAGE)));
             // Distinct leaves one entry per passage object, so locations sharing a passage yield a
             // single item.
             return passages.Where(w => locs.Contains(w.Key)).Select(s => s.Value).Distinct().ToList();

@@ -31,6 +31,7 @@ namespace FENLARIA.WMS7.DTO.Tests.RelatedData
             Assert.Equal("Z1", data.GetArea().ZONE_ID);
             Assert.Equal(5m, data.GetPassage("A-02").PASSAGE_ID);
             Assert.Equal(5m, data.GetPassage(new List<string> { "A-01", "A-02" }).Single().PASSAGE_ID);
+            Assert.Null(data.GetPassage(new List<string> { "X-99" }).Single());
             Assert.Equal("AR1", data.GetAreaIdByZoneId("Z1"));
             Assert.Equal("RT1", data.GetLocGroupRoute("RT1").PICK_ROUTE_ID);
             Assert.Equal(2, data.GetLocGroupRouteContainers("RT1").Count);
