@@ -314,9 +314,9 @@ namespace FENLARIA.WMS7.DTO
                 var val = pro.GetValue(extend);
                 if (val == null)
                     continue;
-                // Zero, empty and placeholder-date values in extend are treated as unset and never
+                // Zero, empty and default-date values in extend are treated as unset and never
                 // overwrite the source.
-                if (type == "DateTime" && val.ToString() == "0000-00-00 00:00")
+                if (type == "DateTime" && (DateTime)val == default(DateTime))
                     continue;
                 if (type == "Decimal" && (decimal)val == 0)
                     continue;
@@ -458,7 +458,7 @@ namespace FENLARIA.WMS7.DTO
                         var val = _pro.GetValue(extend);
                         if (val == null)
                             continue;
-                        if (type == "DateTime" && val.ToString() == "0000-00-00 00:00")
+                        if (type == "DateTime" && (DateTime)val == default(DateTime))
                             continue;
                         if (type == "Decimal" && (decimal)val == 0)
                             continue;

@@ -88,6 +88,10 @@ namespace FENLARIA.WMS7.DTO.Tests.Helpers
             AutoMapper.ExtendEX(source, new OrderRow { PRICE = 0.00m, NAME = "", REMARK = "R" }, "");
 
             Assert.Equal(new object[] { 5m, "A", "R" }, new object[] { source.PRICE, source.NAME, source.REMARK });
+
+            var detail = new DetailRow { D_TIME = new DateTime(2026, 1, 2) };
+            AutoMapper.ExtendEX(detail, new DetailRow(), "");
+            Assert.Equal(new DateTime(2026, 1, 2), detail.D_TIME);
         }
 
         [Fact]
@@ -104,6 +108,10 @@ namespace FENLARIA.WMS7.DTO.Tests.Helpers
             AutoMapper.ExtendPrefixToOtherPrefix(sum, new InvRow { INV_QTY = 0, INV_LOC = "L1" }, "INV_", "SUM_");
 
             Assert.Equal(new object[] { 9, "L1" }, new object[] { sum.SUM_QTY, sum.SUM_LOC });
+
+            var detail = new DetailRow { D_TIME = new DateTime(2026, 1, 2) };
+            AutoMapper.ExtendPrefixToOtherPrefix(detail, new DetailRow(), "D_", "D_");
+            Assert.Equal(new DateTime(2026, 1, 2), detail.D_TIME);
         }
 
         [Fact]
