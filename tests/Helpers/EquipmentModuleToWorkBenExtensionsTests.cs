@@ -1,5 +1,6 @@
 using FENLARIA.WMS7.DTO.Enum;
 using FENLARIA.WMS7.DTO.Enum.WorkBench;
+using FENLARIA.WMS7.DTO.Other.WorkBench;
 using FENLARIA.WMS7.DTO.Other.WorkBench.Extensions;
 using Xunit;
 
@@ -15,6 +16,14 @@ namespace FENLARIA.WMS7.DTO.Tests.Helpers
         public void ToWorkBenNameGivesTheModulesWorkbench(Module module, WorkBenchModule? expected)
         {
             Assert.Equal(expected, module.ToWorkBenName());
+        }
+
+        [Fact]
+        public void PutawayConfigHasOneQueueSendingTagThroughEitherType()
+        {
+            WorkBenchConfigBaseDTO config = new PutawayWorkBenchConfigDTO { QUEUE_SENDING_TAG = "T1" };
+
+            Assert.Equal("T1", config.QUEUE_SENDING_TAG);
         }
     }
 }

@@ -34,7 +34,7 @@ namespace FENLARIA.WMS7.DTO.Other.WorkBench
         [DataMember]
         [DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.Select)]
         [CRConvert]
-        public string QUEUE_SENDING_TAG { get; set; }
+        public override string QUEUE_SENDING_TAG { get; set; }
 
         /// <summary>
         /// 完成操作

@@ -29,7 +29,7 @@ namespace FENLARIA.WMS7.DTO.Other.WorkBench
         [DataMember]
         [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.RTextBox_The_readonly)]
         [CRConvert]
-        public string QUEUE_SENDING_TAG { get; set; }
+        public virtual string QUEUE_SENDING_TAG { get; set; }
         /// <summary>
         /// Nullable, so an unset limit stays distinct from a limit of zero.
         /// </summary>
