@@ -49,7 +49,7 @@ namespace FENLARIA.WMS7.DTO.CustomsDeclaration.SolnoRen
         /// </summary>
 
         [DataMember]
-        [ConvertValue(typeof(IConvertSysCode), "ReceiptStatus")]
+        [ConvertValue(typeof(IConvertSysCode), "ReceiptType")]
         public string RECEIPT_TYPE_SC { set; get; }
 
         /// <summary>
