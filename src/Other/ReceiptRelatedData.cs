@@ -781,7 +781,7 @@ namespace FENLARIA.WMS7.DTO.Other
             if (putawayDetails != null) return putawayDetails.Where(n => ptLineIds.Contains(n.LINE_ID)).ToList();
             if (IsRegistered)
             {
-                putawayDetails = repo.GetByQuery<putaway_detail>(n => n.RECEIPT_ID == orderId);
+                putawayDetails = GetPutawayDetails();
             }
             return putawayDetails?.Where(n => ptLineIds.Contains(n.LINE_ID)).ToList();
         }
@@ -830,7 +830,7 @@ namespace FENLARIA.WMS7.DTO.Other
             if (putawayTaskDetails != null) return putawayTaskDetails.Where(n => ptLineIds.Contains(n.PT_LINE_ID)).ToList();
             if (IsRegistered)
             {
-                putawayTaskDetails = repo.GetByQuery<putaway_task_detail>(n => n.RECEIPT_ID == orderId);
+                putawayTaskDetails = GetPutawayTaskDetails();
             }
             return putawayTaskDetails?.Where(n => ptLineIds.Contains(n.PT_LINE_ID)).ToList();
         }
@@ -852,7 +852,7 @@ namespace FENLARIA.WMS7.DTO.Other
             if (rdhs != null) return rdhs.Where(n => guids.Contains(n.GUID)).ToList();
             if (IsRegistered)
             {
-                rdhs = repo.GetByQuery<receipt_detail_history>(n => n.RECEIPT_ID == orderId);
+                rdhs = GetRDHs();
             }
             return rdhs?.Where(n => guids.Contains(n.GUID)).ToList() ?? new List<receipt_detail_history>();
         }
@@ -868,7 +868,7 @@ namespace FENLARIA.WMS7.DTO.Other
             if (IsRegistered)
             {
                 // Every history row of the receipt is cached, and the expression filters a copy.
-                rdhs = repo.GetQueryableByQuery<receipt_detail_history>(x => x.RECEIPT_ID == OrderId).ToList();
+                rdhs = GetRDHs();
             }
             return rdhs?.AsQueryable().Where(expression).ToList() ?? new List<receipt_detail_history>();
         }

@@ -282,8 +282,7 @@ namespace FENLARIA.WMS7.DTO.Other
             // The cache holds every stockup row of the order; the expression filters a copy.
             if (stockupDetails != null) return stockupDetails.AsQueryable().Where(exp).ToList();
             if (IsRegistered)
-                stockupDetails = repo.GetQueryableByQuery<shipping_stockup_detail>(n => n.SHIPPING_ORDER_ID == orderId)
-                    .ToList();
+                stockupDetails = GetStockupDetails();
             return stockupDetails?.AsQueryable().Where(exp).ToList();
         }
 
@@ -522,8 +521,7 @@ namespace FENLARIA.WMS7.DTO.Other
         {
             if (picks != null) return picks.AsQueryable().Where(exp).ToList();
             if (IsRegistered)
-                picks = repo.GetQueryableByQuery<shipping_pick_detail>(n => n.SHIPPING_ORDER_ID == orderId)
-                    .ToList();
+                picks = GetPicks();
             return picks?.AsQueryable().Where(exp).ToList();
         }
 
@@ -926,8 +924,7 @@ namespace FENLARIA.WMS7.DTO.Other
         {
             if (historys != null) return historys.AsQueryable().Where(exp).ToList();
             if (IsRegistered)
-                historys = repo.GetQueryableByQuery<shipping_detail_history>(n => n.SHIPPING_ORDER_ID == orderId)
-                    .ToList();
+                historys = GetShippingHistoryDetails();
             return historys?.AsQueryable().Where(exp).ToList();
         }
 
